@@ -222,7 +222,7 @@ namespace JalneRio
 		{
 			Information.clas = "Маг";
 			Form1.menusound.Stop();
-			Mage twin = new Mage();
+			Unclehome twin = new Unclehome();
 			twin.Show();
 			this.Close();
 		}

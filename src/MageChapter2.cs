@@ -230,7 +230,7 @@ namespace JalneRio
         /// </summary>
         private void MageChapter2_Load(object sender, EventArgs e)
         {
-            if (Information.language == Language.Ru)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = " Карта";
@@ -241,7 +241,7 @@ namespace JalneRio
                 msg2.Text = "           Утром начал идти сильный дождь . Он уже идет 4 часа. Дядя говорит, что это кто-то из злых магов сделал дождь, чтобы совершить зло. Мне нужно идти в город и разобраться, что там.";
                 go.Text = "Начать поиски";
             }
-            if (Information.language == Language.En)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = " Map";

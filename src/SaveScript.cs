@@ -195,7 +195,7 @@ namespace JalneRio
             if (Information.location == "MageStart") // Начало мага
             {
 
-                Mage mage = new Mage();
+                Unclehome mage = new Unclehome();
                 mage.Show();
 
             }

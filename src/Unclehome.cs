@@ -350,6 +350,8 @@ namespace JalneRio
             /// </summary>
             private void Unclehome_Load_1(object sender, EventArgs e)
                 {
+                    Information.location = "MageStart";
+                    SaveScript.Save();
                     if (Information.language == 0)
                         {
                             staticbut.Text = "Статистика";

@@ -244,11 +244,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == Language.Ru)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == Language.En)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -261,7 +261,7 @@ namespace JalneRio
         /// </summary>
         private void WarriorPart6_1__Load(object sender, EventArgs e)
         {
-            if (Information.language == Language.Ru)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = "Карта";
@@ -275,7 +275,7 @@ namespace JalneRio
                 daylabel.Text = "Утро";
                 msg.Text = "              Вот и началась битва... Я попал в армию Королевства. Мы сражаемся в главных боях. Очень опасно! Мне стоит быть очень осторожным, чтобы вернуться живим из войны.(Выбирайте действия быстро, чтобы Вас не убили)";
             }
-              if (Information.language == Language.En)
+              if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = "Map";

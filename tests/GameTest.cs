@@ -1,0 +1,76 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// The game state is static, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace JalneRio.Tests
+{
+    /// <summary>
+    /// Starts each test from a new game with no save, and closes the forms it opened.
+    /// </summary>
+    public abstract class GameTest : IDisposable
+    {
+        protected GameTest()
+        {
+            Information.Reset();
+            Information.language = Language.Russian;
+            Information.name = "Ivan";
+            Information.location = null;
+            Information.damage = 1;
+            Information.day = 0;
+            Information.partday = 1;
+            SaveScript.Reset();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+        }
+
+        protected static T Open<T>() where T : Form, new()
+        {
+            T form = new T();
+            form.Show();
+            return form;
+        }
+
+        protected static T Opened<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        protected static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        protected static string Text(Form form, string control)
+        {
+            return Get<Control>(form, control).Text;
+        }
+
+        /// <summary>Clicks a button as a player does: only a visible, enabled one responds.</summary>
+        protected static void Click(Form form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Runs the message loop until the condition holds, for at most five seconds.</summary>
+        protected static void RunUntil(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition() && watch.ElapsedMilliseconds < 5000)
+            {
+                Application.DoEvents();
+            }
+        }
+    }
+}

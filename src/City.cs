@@ -605,6 +605,7 @@ namespace JalneRio
 					Gold.Text = "Gold: " + Information.gold;
 				}
 					Information.monkrobe = true;
+					Inventar.takeItem();
 			}
 
 		}

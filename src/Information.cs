@@ -140,6 +140,7 @@ namespace JalneRio
             magequest1check1 = false;
             magequest1check2 = false;
             zombievegetable = false;
+            magequest2 = false;
             CardGame.win = false;
             CardGame.myscore = 0;
             CardGame.emscore = 0;

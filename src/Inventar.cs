@@ -647,21 +647,25 @@ namespace JalneRio
                 {
                     Properties.Settings.Default.monkroblocat = new Point(48, 97);
                     fulpan1 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan2 == false && itemchoose == "monkrobe")
                 {
                     Properties.Settings.Default.monkroblocat = new Point(48, 133);
                     fulpan2 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan3 == false && itemchoose == "monkrobe")
                 {
                     Properties.Settings.Default.monkroblocat = new Point(84, 97);
                     fulpan3 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan4 == false && itemchoose == "monkrobe")
                 {
                     Properties.Settings.Default.monkroblocat = new Point(84, 133);
                     fulpan4 = true;
+                    itemchoose = "none";
                 }
             } else
             if (Information.armorchest > 0 && itemchoose == "armorchest")
@@ -670,21 +674,25 @@ namespace JalneRio
                 {
                     Properties.Settings.Default.armorchestlocat = new Point(48, 97);
                     fulpan1 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan2 == false && itemchoose == "armorchest")
                 {
                     Properties.Settings.Default.armorchestlocat = new Point(48, 133);
                     fulpan2 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan3 == false && itemchoose == "armorchest")
                 {
                     Properties.Settings.Default.armorchestlocat = new Point(84, 97);
                     fulpan3 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan4 == false && itemchoose == "armorchest")
                 {
                     Properties.Settings.Default.armorchestlocat = new Point(84, 133);
                     fulpan4 = true;
+                    itemchoose = "none";
                 }
             } else 
             if (Information.longsword > 0 && itemchoose == "longsword")
@@ -693,21 +701,25 @@ namespace JalneRio
                 {
                     Properties.Settings.Default.longswordlocat = new Point(48, 97);
                     fulpan1 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan2 == false && itemchoose == "longsword")
                 {
                     Properties.Settings.Default.longswordlocat = new Point(48, 133);
                     fulpan2 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan3 == false && itemchoose == "longsword")
                 {
                     Properties.Settings.Default.longswordlocat = new Point(84, 97);
                     fulpan3 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan4 == false && itemchoose == "longsword")
                 {
                     Properties.Settings.Default.longswordlocat = new Point(84, 133);
                     fulpan4 = true;
+                    itemchoose = "none";
                 }
             } else
             if (Information.healbut > 0 && itemchoose == "healbut")
@@ -716,21 +728,25 @@ namespace JalneRio
                 {
                     Properties.Settings.Default.healbutlocat = new Point(48, 97);
                     fulpan1 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan2 == false && itemchoose == "healbut")
                 {
                     Properties.Settings.Default.healbutlocat = new Point(48, 133);
                     fulpan2 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan3 == false && itemchoose == "healbut")
                 {
                     Properties.Settings.Default.healbutlocat = new Point(84, 97);
                     fulpan3 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan4 == false && itemchoose == "healbut")
                 {
                     Properties.Settings.Default.healbutlocat = new Point(84, 133);
                     fulpan4 = true;
+                    itemchoose = "none";
                 }
             }
             else
@@ -740,21 +756,25 @@ namespace JalneRio
                 {
                     Properties.Settings.Default.guardrobelocat = new Point(48, 97);
                     fulpan1 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan2 == false && itemchoose == "guardrobe")
                 {
                     Properties.Settings.Default.guardrobelocat = new Point(48, 133);
                     fulpan2 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan3 == false && itemchoose == "guardrobe")
                 {
                     Properties.Settings.Default.guardrobelocat = new Point(84, 97);
                     fulpan3 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan4 == false && itemchoose == "guardrobe")
                 {
                     Properties.Settings.Default.guardrobelocat = new Point(84, 133);
                     fulpan4 = true;
+                    itemchoose = "none";
                 }
             }
             else
@@ -764,21 +784,25 @@ namespace JalneRio
                 {
                     Properties.Settings.Default.crossbowlocat = new Point(48, 97);
                     fulpan1 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan2 == false && itemchoose == "crossbow")
                 {
                     Properties.Settings.Default.crossbowlocat = new Point(48, 133);
                     fulpan2 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan3 == false && itemchoose == "crossbow")
                 {
                     Properties.Settings.Default.crossbowlocat = new Point(84, 97);
                     fulpan3 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan4 == false && itemchoose == "crossbow")
                 {
                     Properties.Settings.Default.crossbowlocat = new Point(84, 133);
                     fulpan4 = true;
+                    itemchoose = "none";
                 }
             }
             else
@@ -788,21 +812,25 @@ namespace JalneRio
                 {
                     Properties.Settings.Default.evilringlocat = new Point(48, 97);
                     fulpan1 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan2 == false && itemchoose == "evilring")
                 {
                     Properties.Settings.Default.evilringlocat = new Point(48, 133);
                     fulpan2 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan3 == false && itemchoose == "evilring")
                 {
                     Properties.Settings.Default.evilringlocat = new Point(84, 97);
                     fulpan3 = true;
+                    itemchoose = "none";
                 }
                 if (fulpan4 == false && itemchoose == "evilring")
                 {
                     Properties.Settings.Default.evilringlocat = new Point(84, 133);
                     fulpan4 = true;
+                    itemchoose = "none";
                 }
             }
         }

@@ -63,6 +63,7 @@ namespace JalneRio
             // One tick per second, so a sentence of secondlimit years lasts secondlimit seconds: 5
             // s by default.
             timer1.Interval = 1000;
+            seconds = 0;
             timer1.Enabled = true;
             if (Information.language == 0)
             {
@@ -95,7 +96,7 @@ namespace JalneRio
         }
 
         /// <summary>
-        /// Static, so it is shared by every Jail instance and kept for the life of the process.
+        /// Static, so it is shared by every Jail instance. Jail_Load starts each sentence from 0.
         /// </summary>
         public static int seconds = 0;
         public static int secondlimit = 5;

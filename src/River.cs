@@ -318,7 +318,9 @@ namespace JalneRio
             if (Information.gold > 499)
             {
                 Information.gold -= 500;
+                Inventar.itemchoose = "crossbow";
                 Information.crossbow++;
+                Inventar.takeItem();
                 if (Information.language == 0)
                 {
                     msg.Text = "Я купил арбалет.";

@@ -395,7 +395,7 @@ namespace JalneRio
                             Gold.Text = "Gold: " + Information.gold;
                             quests.Text = "Quests";
                             exit.Text = "Exit";
-                            this.Text = "Mysterious Kingdom. Bridge";
+                            this.Text = "Mysterious Kingdom. Uncle's house";
                             Namebook1.Text = "Day of overturn";
                             bookmsg1.Text =  "There was a magician who wanted to rule the world and" +
                             " his magic was strong and invincible! But the king of this great" +

@@ -542,7 +542,7 @@ namespace JalneRio
 			{
 				// The outcome depends on the time label text that the DayTime paint handler last
 				// wrote.
-				if (daytext.Text != "Ночь")
+				if (daytext.Text != "Ночь" && daytext.Text != "Night")
 				{
 					if (Information.language == 0)
 					{
@@ -557,7 +557,7 @@ namespace JalneRio
 					Close();
 				}
 				//ВАРИАНТ Б(ЗАБРАТЬ РЕДКИЙ ПРЕДМЕТ)
-				if (daytext.Text == "Ночь")
+				if (daytext.Text == "Ночь" || daytext.Text == "Night")
 				{
 					if (Information.language == 0)
 					{

@@ -114,7 +114,7 @@ namespace JalneRio
 				quests.Text = "Quests";
 				exit1.Text = "Exit";
 				this.Text = "Mysterious Kingdom. Chapter 5";
-				Chapter5.Text = "Chapter 5. Difficult times.";
+				Chapter5.Text = "Chapter 5. The beginning of the war.";
 				msg.Text = " I bought a house . Ramiro Banda sabotaging our village . A Northern kingdom attacking ours. Our king has decided to do away with it and attack the enemy! nachinaetsya war ... I need to prepare for war , and buy everything you need to defend our kingdom ! ";
 				gotowar.Text = "Go to fight";
 				daylabel.Text = "Morning";

@@ -306,7 +306,7 @@ namespace JalneRio
                 Chapter6.Text = "Глава 6. Битва.";
                 gotowar.Text = "Начать миссию";
                 daylabel.Text = "Утро";
-                msg.Text = "              Вы в банде Стива. Вас трое. Стив хочет убить короля вражеского королевства.  Вокруг война, нам нужно осторожно и незаметно пройти к вражескому лагерю, где перебывает их король. Стив и Том попробуют отвлечь охранников, а я должен буду пройти к королю. Самое главное, что мне нужно подальше держаться от поля битвы...";
+                label1.Text = "              Вы в банде Стива. Вас трое. Стив хочет убить короля вражеского королевства.  Вокруг война, нам нужно осторожно и незаметно пройти к вражескому лагерю, где перебывает их король. Стив и Том попробуют отвлечь охранников, а я должен буду пройти к королю. Самое главное, что мне нужно подальше держаться от поля битвы...";
             }
             if (JalneRio.Information.language == 1)
             {
@@ -318,7 +318,7 @@ namespace JalneRio
                 exit1.Text = "Exit";
                 this.Text = "Mysterious Kingdom. Chapter 6";
                 Chapter6.Text = "Chapter 6. Battle.";
-                msg.Text = " You are in a gang Steve. You three. Steve King wants to kill an enemy of the kingdom. Around the war , we need to carefully and quietly go to the enemy camp where they have visited the king . Steve and Tom will try to distract the guards , and I will have to go through to the King. The most important thing that I need to stay away from the battlefield ... ";
+                label1.Text = " You are in a gang Steve. You three. Steve King wants to kill an enemy of the kingdom. Around the war , we need to carefully and quietly go to the enemy camp where they have visited the king . Steve and Tom will try to distract the guards , and I will have to go through to the King. The most important thing that I need to stay away from the battlefield ... ";
                 gotowar.Text = "Start misson";
                 daylabel.Text = "Morning";
             }

@@ -24,6 +24,7 @@ namespace JalneRio.Tests
             Information.damage = 1;
             Information.day = 0;
             Information.partday = 1;
+            Inventar.fulpan1 = Inventar.fulpan2 = Inventar.fulpan3 = Inventar.fulpan4 = false;
             SaveScript.Reset();
         }
 
@@ -61,6 +62,22 @@ namespace JalneRio.Tests
         protected static void Click(Form form, string button)
         {
             Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Paints a control once, as the screen's first showing does.</summary>
+        protected static void Paint(Form form, string control)
+        {
+            Get<Control>(form, control).Refresh();
+        }
+
+        /// <summary>Raises a timer's Tick as its interval passing would.</summary>
+        protected static void Tick(Form form, string timer, int times)
+        {
+            MethodInfo onTick = typeof(Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int i = 0; i < times; i++)
+            {
+                onTick.Invoke(Get<Timer>(form, timer), new object[] { EventArgs.Empty });
+            }
         }
 
         /// <summary>Runs the message loop until the condition holds, for at most five seconds.</summary>

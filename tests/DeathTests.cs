@@ -1,0 +1,26 @@
+using Xunit;
+
+namespace JalneRio.Tests
+{
+    public class DeathTests : GameTest
+    {
+        [Fact]
+        public void AfterAMagesDeathANewWarriorIsSafeOnTheRoad()
+        {
+            Information.magequest2 = true;
+            Information.partday = 3;
+            Village village = Open<Village>();
+            Paint(village, "DayTime");
+            Click(village, "gotohome");
+            Lose lose = Opened<Lose>();
+            Assert.Equal("Люди схватили Вас и сжегли...", Warrior.deadtext);
+            Click(lose, "button1");
+
+            Click(Opened<Form1>(), "newgame");
+            Get<System.Windows.Forms.TextBox>(Opened<ChooseClass>(), "tnm").Text = "Ivan";
+            Click(Opened<ChooseClass>(), "warchoose");
+            Open<Road>();
+            Assert.Null(Opened<Lose>());
+        }
+    }
+}

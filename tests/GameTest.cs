@@ -70,6 +70,15 @@ namespace JalneRio.Tests
             Get<Control>(form, control).Refresh();
         }
 
+        /// <summary>Clicks a control with the mouse button given.</summary>
+        protected static void Mouse(Form form, string control, MouseButtons button)
+        {
+            Control target = Get<Control>(form, control);
+            string handler = button == MouseButtons.Left ? "OnClick" : "OnMouseClick";
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(target, new object[] { new MouseEventArgs(button, 1, 1, 1, 0) });
+        }
+
         /// <summary>Raises a timer's Tick as its interval passing would.</summary>
         protected static void Tick(Form form, string timer, int times)
         {

@@ -8,12 +8,17 @@ namespace JalneRio.Tests
         public void AfterAMagesDeathANewWarriorIsSafeOnTheRoad()
         {
             Information.magequest2 = true;
+            Information.gold = 100;
+            Information.score = 500;
             Information.partday = 3;
             Village village = Open<Village>();
             Paint(village, "DayTime");
             Click(village, "gotohome");
             Lose lose = Opened<Lose>();
-            Assert.Equal("Люди схватили Вас и сжегли...", Warrior.deadtext);
+            Paint(lose, "deadtext");
+            Assert.Equal("Люди схватили Вас и сжегли...", Text(lose, "deadtext"));
+            Assert.Equal(0, Information.gold);
+            Assert.Equal(0, Information.score);
             Click(lose, "button1");
 
             Click(Opened<Form1>(), "newgame");

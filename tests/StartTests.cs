@@ -71,5 +71,51 @@ namespace JalneRio.Tests
             Click(menu, "russian");
             Assert.Equal("Новая игра", Text(menu, "newgame"));
         }
+    
+
+        [Fact]
+        public void LoadReadsBackEveryFieldSaveWrites()
+        {
+            Information.age = 30; Information.power = 4; Information.location = "Village"; Information.armor = 20;
+            Information.intelekt = 3; Information.maxhealth = 200; Information.health = 90; Information.damage = 25;
+            Information.gold = 70; Information.score = 900; Information.shortsword = 2; Information.armorchest = 1;
+            Information.longsword = 1; Information.healbut = 3; Information.crossbow = 1;
+            Information.rostavshikquest3 = Information.pohishenie = Information.defendkingquest = Information.moneyonhome = true;
+            Information.readytowar = Information.war = Information.killquest = Information.podstava = true;
+            Information.magequest1 = Information.magequest2 = true;
+            Information.banditrespect = Information.kingrespect = Information.rostavrespect = true;
+            SaveScript.Save();
+            Properties.Settings.Default.Reload();
+            Information.Reset();
+            Information.name = Information.location = null;
+            Information.damage = 1;
+            Information.banditrespect = Information.kingrespect = Information.rostavrespect = false;
+
+            SaveScript.Load();
+            Assert.NotNull(Opened<Village>());
+            Assert.Equal(new object[] { 30, 4, "Village", 20, 3, 200, 90, 25, 70, 900, 2, 1, 1, 3, 1, "Ivan" },
+                new object[] { Information.age, Information.power, Information.location, Information.armor, Information.intelekt,
+                    Information.maxhealth, Information.health, Information.damage, Information.gold, Information.score,
+                    Information.shortsword, Information.armorchest, Information.longsword, Information.healbut,
+                    Information.crossbow, Information.name });
+            Assert.All(new[] { Information.rostavshikquest3, Information.pohishenie, Information.defendkingquest,
+                Information.moneyonhome, Information.readytowar, Information.war, Information.killquest, Information.podstava,
+                Information.magequest1, Information.magequest2, Information.banditrespect, Information.kingrespect,
+                Information.rostavrespect }, Assert.True);
+        }
+
+        [Fact]
+        public void CleanSavesOnChapterOneForgetsTheSave()
+        {
+            Click(Open<Warrior>(), "Reset");
+            Assert.False(Get<System.Windows.Forms.Button>(Open<Form1>(), "continuegame").Enabled);
+        }
+
+        [Fact]
+        public void ExitFromASceneEndsTheProgram()
+        {
+            Click(Open<Village>(), "exit");
+            Assert.Empty(System.Windows.Forms.Application.OpenForms);
+        }
     }
 }

@@ -18,6 +18,61 @@ namespace JalneRio.Tests
         }
 
         [Fact]
+        public void TravelOpensTheNextPlaceAndMovesTheTimeOfDay()
+        {
+            Village village = Open<Village>();
+            Click(village, "gotRoad");
+            Road road = Opened<Road>();
+            Assert.Equal(3, Information.partday);
+            Paint(road, "DayTime");
+            Assert.Equal("День", Text(road, "daytext"));
+        }
+
+        [Fact]
+        public void TimeWrapsIntoTheNextDayAndTheMerchantPaysOnce()
+        {
+            Information.partday = 7;
+            Information.torgquest = true;
+            Information.Days();
+            Assert.Equal(1, Information.partday);
+            Assert.Equal(1, Information.day);
+            Assert.Equal(400, Information.gold);
+
+            Information.partday = 7;
+            Information.Days2();
+            Information.Days2();
+            Assert.Equal(1, Information.partday);
+            Assert.Equal(2, Information.day);
+            Assert.Equal(400, Information.gold);
+        }
+
+        /// <summary>Plays 21 against John from the Tavern with the totals given.</summary>
+        private static void PlayCards(int mine, int johns)
+        {
+            Information.rostavshikquest2 = true;
+            Information.rostavshikquest3 = false;
+            Tavern tavern = Open<Tavern>();
+            Click(tavern, "johnbut");
+            Click(tavern, "ochko");
+            CardGame game = Opened<CardGame>();
+            CardGame.myscore = mine;
+            CardGame.emscore = johns;
+            Click(game, "finishgame");
+            Click(game, "finbut");
+            Assert.NotNull(Opened<Tavern>());
+        }
+
+        [Fact]
+        public void OnlyTheHigherTotalUnder22WinsTheCardGame()
+        {
+            PlayCards(23, 18);
+            Assert.Equal(0, Information.gold);
+            Assert.True(Information.rostavshikquest3);
+            PlayCards(20, 18);
+            Assert.Equal(300, Information.gold);
+        }
+
+        [Fact]
         public void EverySentenceEndsInRelease()
         {
             Information.moneyonhome = true;

@@ -71,10 +71,18 @@ namespace JalneRio.Tests
         }
 
         [Fact]
-        public void TheFinaleWithACrossbowEndsSavedInTheMenu()
+        public void ChapterSevensCrossbowAndMarkLeadToTheFinaleThatEndsSavedInTheMenu()
         {
+            Information.podstava = true;
+            Information.credit = true;
             Information.crossbow = 1;
-            Click(Open<WarriorPart8>(), "start");
+            Click(Open<Castle>(), "gotoking");
+            Assert.True(Information.markquest);
+            Assert.False(Information.credit);
+            Open<Tavern>();
+            Assert.True(Information.chap7end);
+            Click(Open<Castle>(), "gotoking");
+            Click(Opened<WarriorPart8>(), "start");
             Chapter8 finale = Opened<Chapter8>();
             Click(finale, "kingshot");
             Tick(finale, "timer1", 3);

@@ -19,13 +19,16 @@ namespace JalneRio
         }
         private void DayTime_Paint(object sender, PaintEventArgs e)
         {
+            if (object.Equals(DayTime.Tag, Information.partday))
+                return;
+            DayTime.Tag = Information.partday;
             // partday picks the image and label: below 3 is morning, 3 to 4 is day, 5 to 6 is
             // evening, above 6 is night.
             if (Information.partday < 3)
             {
                 Random p = new Random();
-                // Next(2) + 1 gives 1 or 2. It is drawn again on every repaint while it is
-                // morning, not once per morning.
+                // Next(2) + 1 gives 1 or 2. It is drawn again each time the picture shows a new
+                // morning partday, not once per morning.
                 Information.worldaction = p.Next(2) + 1;
                 DayTime.Image = JalneRio.Properties.Resources.Morning;
                 if (Information.language == 0)

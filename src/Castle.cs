@@ -412,12 +412,15 @@ namespace JalneRio
 
         private void DayTime_Paint(object sender, PaintEventArgs e)
         {
+            if (object.Equals(DayTime.Tag, Information.partday))
+                return;
+            DayTime.Tag = Information.partday;
             // Bands of partday: below 3 is morning, 3 to 4 is day, 5 to 6 is evening, and 7 and up
             // is night. For example, partday 4 shows Day and partday 6 shows Evening.
             if (Information.partday < 3)
             {
-                // This runs on every repaint during the morning, so worldaction is drawn again as
-                // 1 or 2 each time the picture paints.
+                // This runs for each new partday the picture shows during the morning, so
+                // worldaction is drawn again as 1 or 2 each time.
                 Random rand = new Random();
                 Information.worldaction = rand.Next(2) + 1;
 

@@ -20,12 +20,15 @@ namespace JalneRio
 		
 		void DayTime_Paint(object sender, PaintEventArgs e)
 		{
+			if (object.Equals(DayTime.Tag, Information.partday))
+				return;
+			DayTime.Tag = Information.partday;
 			// Ranges of partday: below 3 is morning, 3 to 4 day, 5 to 6 evening, above 6 night. A
 			// language other than 0 or 1 leaves daytext as it was.
 			if (Information.partday<3) 
 			{
-				// Runs on every repaint of the picture while it is morning, so worldaction is
-				// rolled again to 1 or 2 each time.
+				// Runs for each new partday the picture shows while it is morning, so worldaction
+				// is rolled again to 1 or 2 each time.
 				Random rnd = new Random();
 				Information.worldaction = rnd.Next(2)+1;
 				DayTime.Image = Properties.Resources.Morning;

@@ -64,18 +64,21 @@ namespace JalneRio
 
 
 		/// <summary>
-		/// Runs on every repaint of the icon, so the time of day and the random roll below follow
-		/// the current partday without an explicit refresh. Bands: 0-2 morning, 3-4 day, 5-6
-		/// evening, 7 and up night.
+		/// Runs when the icon repaints with a new partday (Information.Days and Days2 repaint it),
+		/// so the time of day and the random roll below follow the current partday. Bands: 0-2
+		/// morning, 3-4 day, 5-6 evening, 7 and up night.
 		/// </summary>
 		private void DayTime_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
+			if (object.Equals(DayTime.Tag, Information.partday))
+				return;
+			DayTime.Tag = Information.partday;
 			//Установка времени		
 			if (Information.partday < 3 )
 				{
 				Random Rnd = new Random();
-				// Next(2) gives 0 or 1, so worldaction becomes 1 or 2, rolled again on each
-				// morning repaint.
+				// Next(2) gives 0 or 1, so worldaction becomes 1 or 2, rolled again for each new
+				// morning partday.
 				Information.worldaction = Rnd.Next(2)+1;
 
 				DayTime.Image = Properties.Resources.Morning;

@@ -14,11 +14,14 @@ namespace JalneRio
         }
 
         /// <summary>
-        /// Runs on every repaint of DayTime, not once per load, so whatever is set here is redone
-        /// each time the icon is redrawn.
+        /// Runs when DayTime repaints with a new partday, not once per load, so whatever is set here
+        /// is redone each time Information.Days or Days2 moves the time.
         /// </summary>
         private void DayTime_Paint(object sender, PaintEventArgs e)
         {
+            if (object.Equals(DayTime.Tag, Information.partday))
+                return;
+            DayTime.Tag = Information.partday;
             if (Information.partday < 3)
             {
                 // Only in the morning (partday below 3, including any negative value) is

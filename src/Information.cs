@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace JalneRio
 {
     /// <summary>
@@ -176,6 +178,7 @@ namespace JalneRio
                 partday = 1;
                 day++;
             }
+            ShowTime();
         }
 
         /// <summary>
@@ -203,7 +206,17 @@ namespace JalneRio
                 partday = 1;
                 day++;
             }
+            ShowTime();
         }
 
+        /// <summary>
+        /// Repaints the time-of-day picture of every open scene, so it shows the new partday.
+        /// </summary>
+        static void ShowTime()
+        {
+            foreach (Form form in Application.OpenForms)
+                foreach (Control picture in form.Controls.Find("DayTime", true))
+                    picture.Invalidate();
+        }
     }
 }

@@ -13,16 +13,19 @@ namespace JalneRio
         }
 
         /// <summary>
-        /// Runs on every repaint of DayTime, not once per day. partday maps to four phases: 0–2
+        /// Runs when DayTime repaints with a new partday. partday maps to four phases: 0–2
         /// morning, 3–4 day, 5–6 evening, 7 and up night. Language 0 is Russian and 1 is English;
         /// any other value leaves the text as it was.
         /// </summary>
         private void DayTime_Paint(object sender, PaintEventArgs e)
         {
+            if (object.Equals(DayTime.Tag, Information.partday))
+                return;
+            DayTime.Tag = Information.partday;
             if (Information.partday < 3)
             {
-                // worldaction is rerolled to 1 or 2 on each morning repaint, since Next(2) gives 0
-                // or 1. Other phases leave it unchanged.
+                // worldaction is rerolled to 1 or 2 for each new morning partday, since Next(2)
+                // gives 0 or 1. Other phases leave it unchanged.
                 Random RND = new Random();
                 Information.worldaction = RND.Next(2) + 1;
                 DayTime.Image = Properties.Resources.Morning;

@@ -106,9 +106,12 @@ namespace JalneRio
 
         private void DayTime_Paint(object sender, PaintEventArgs e)
         {
+            if (object.Equals(DayTime.Tag, Information.partday))
+                return;
+            DayTime.Tag = Information.partday;
             // The partday bands are: below 3 morning, 3–4 day, 5–6 evening, above 6 night. In the
-            // morning band, worldaction is redrawn as 1 or 2 on every repaint of this picture, not
-            // once per visit.
+            // morning band, worldaction is redrawn as 1 or 2 each time this picture shows a new
+            // partday, not once per visit.
             if (Information.partday < 3)
             {
                 Random rnd = new Random();

@@ -147,16 +147,20 @@ namespace JalneRio
         }
 
         /// <summary>
-        /// This runs on every repaint, so the icon and label follow Information.partday without an
-        /// explicit refresh. The bands are 0–2 morning, 3–4 day, 5–6 evening, and 7 or more night.
+        /// This runs when the icon repaints with a new partday, and Information.Days and Days2
+        /// repaint it, so the icon and label follow Information.partday. The bands are 0–2 morning,
+        /// 3–4 day, 5–6 evening, and 7 or more night.
         /// </summary>
         private void DayTime_Paint(object sender, PaintEventArgs e)
         {
+            if (object.Equals(DayTime.Tag, Information.partday))
+                return;
+            DayTime.Tag = Information.partday;
             if (Information.partday < 3)
             {
                 Random rand = new Random();
-                // Next(2) yields 0 or 1, so worldaction becomes 1 or 2, and it is re-rolled on
-                // every morning repaint.
+                // Next(2) yields 0 or 1, so worldaction becomes 1 or 2, and it is re-rolled for
+                // every new morning partday.
                 Information.worldaction = rand.Next(2) + 1;
 
                 DayTime.Image = JalneRio.Properties.Resources.Morning;

@@ -85,6 +85,9 @@ namespace JalneRio
         /// </summary>
         private void pictureBox1_Paint(object sender, PaintEventArgs e)
          {
+            if (object.Equals(pictureBox1.Tag, Information.age))
+                return;
+            pictureBox1.Tag = Information.age;
 
             if (Information.age > 10 && Information.age < 20)
             {

@@ -45,8 +45,9 @@ namespace JalneRio
 
         private void DayTime_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
+            if (object.Equals(DayTime.Tag, Information.partday)) { return; } DayTime.Tag = Information.partday;
             // partday buckets: 0–2 morning, 3–4 day, 5–6 evening, 7 and up night; for example 4
-            // shows Day and 7 shows Night. Each repaint during morning rerolls worldaction to 1 or
+            // shows Day and 7 shows Night. Each new morning partday rerolls worldaction to 1 or
             // 2, since Next(2) returns 0 or 1.
             if (Information.partday < 3) { Random aw = new Random(); Information.worldaction = aw.Next(2) + 1; DayTime.Image = global::JalneRio.Properties.Resources.Morning; if (Information.language == 0) { daytext.Text = "Утро"; } if (Information.language == 1) { daytext.Text = "Morning"; } }
             if (Information.partday > 2 && Information.partday < 5)

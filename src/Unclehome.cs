@@ -117,18 +117,22 @@ namespace JalneRio
                 }
 
             /// <summary>
-            /// Runs on every repaint of the picture, not once per scene, so it always reflects the
-            /// current Information.partday. The ranges are: below 3 is morning, 3–4 is day, 5–6 is
-            /// evening, and 7 or more is night. For example, a partday of 4 shows the day picture
-            /// and "Day", and a negative value falls into morning.
+            /// Runs when the picture repaints with a new partday (Information.Days and Days2
+            /// repaint it), not once per scene, so it always reflects the current
+            /// Information.partday. The ranges are: below 3 is morning, 3–4 is day, 5–6 is evening,
+            /// and 7 or more is night. For example, a partday of 4 shows the day picture and "Day",
+            /// and a negative value falls into morning.
             /// </summary>
             private void DayTime_Paint(object sender, PaintEventArgs e)
                 {
+                    if (object.Equals(DayTime.Tag, Information.partday))
+                        return;
+                    DayTime.Tag = Information.partday;
                     if (Information.partday < 3)
                         {
-                            // A fresh Random is created on every repaint, so while it is morning
+                            // A fresh Random is created for each new partday, so while it is morning
                             // Information.worldaction is rerolled to 1 or 2 each time this picture
-                            // repaints, not once per morning.
+                            // shows a new partday, not once per morning.
                             Random random02 = new Random();
                             Information.worldaction = random02.Next(2) + 1;
 

@@ -399,13 +399,16 @@ namespace JalneRio
 		#region ВРЕМЯ СУТОК
 		public void DayTime_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
+			if (object.Equals(DayTime.Tag, Information.partday))
+				return;
+			DayTime.Tag = Information.partday;
 			// partday bands: below 3 is morning, 3 to 4 is day, 5 to 6 is evening, above 6 is
 			// night. The bands do not overlap, so exactly one applies to any integer.
 			if (Information.partday < 3)
 			{
 				System.Random ran = new System.Random();
-				// Rolls 1 or 2 on every repaint during the morning. talkwithpeople_Click picks the
-				// day's rumour from this value.
+				// Rolls 1 or 2 for each new partday shown during the morning. talkwithpeople_Click
+				// picks the day's rumour from this value.
 				Information.worldaction = ran.Next(2) + 1;
 				DayTime.Image = Resources.Morning;
 				if (Information.language == 0)

@@ -29,6 +29,23 @@ namespace JalneRio.Tests
         }
 
         [Fact]
+        public void TheDayPictureIsSetOncePerPartOfTheDayAndFollowsTheTime()
+        {
+            Information.partday = 3;
+            Road road = Open<Road>();
+            PictureBox picture = Get<PictureBox>(road, "DayTime");
+            Paint(road, "DayTime");
+            Image shown = picture.Image;
+            Paint(road, "DayTime");
+            Assert.Same(shown, picture.Image);
+            Application.DoEvents();
+            Click(road, "farmerwork");
+            Click(road, "farmerwork");
+            RunUntil(() => Text(road, "daytext") == "Вечер");
+            Assert.Equal("Вечер", Text(road, "daytext"));
+        }
+
+        [Fact]
         public void TimeWrapsIntoTheNextDayAndTheMerchantPaysOnce()
         {
             Information.partday = 7;

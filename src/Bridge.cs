@@ -254,6 +254,7 @@ namespace JalneRio
                     Information.torgquest = true;
                     // Taking the deal sets the time back to part 1, which is morning.
                     Information.partday = 1;
+                    DayTime.Invalidate();
                     Information.gold = Information.gold - 200;
                     if (Information.language == 0)
                     {

@@ -91,6 +91,7 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             // A podstavaque above 24 loses chapter 7. Otherwise time moves forward before the road
             // screen opens.
@@ -166,6 +167,7 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             if (Information.podstavaque > 24)
             {
@@ -276,6 +278,7 @@ namespace JalneRio
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
             // Each search advances time through Days2. The ring is never found here.
             Information.Days2();

@@ -471,11 +471,13 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             if (Information.podstavaque > 24)
             {
                 chap7lose();
                 Close();
+                return;
             }
             // Leaving the castle during the guard quest ends it as failed.
             if (Information.guardquest1)
@@ -615,11 +617,13 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             if (Information.podstavaque > 24)
             {
                 chap7lose();
                 Close();
+                return;
             }
             Information.Days2();
             if (Information.language == Language.Russian)

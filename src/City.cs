@@ -126,6 +126,7 @@ namespace JalneRio
 			{
 				KreditLose();
 				this.Close();
+				return;
 			}
 
 			// The same podstavaque limit (above 24) is checked before every move out of the city.
@@ -133,6 +134,7 @@ namespace JalneRio
 			{
 				Castle.chap7lose();
 				this.Close();
+				return;
 			}
 
 			//Мост, маг, чапт2, глава 4, мэгИпаладин
@@ -167,12 +169,14 @@ namespace JalneRio
 			{
 				KreditLose();
 				this.Close();
+				return;
 			}
 
 			if (Information.podstavaque > 24)
 			{
 				Castle.chap7lose();
 				this.Close();
+				return;
 			}
 			
 			//Время
@@ -443,12 +447,14 @@ namespace JalneRio
 			{
 				KreditLose();
 				this.Close();
+				return;
 			}
 
 			if (Information.podstavaque > 24)
 			{
 				Castle.chap7lose();
 				this.Close();
+				return;
 			}
 			
 			//Время
@@ -500,6 +506,7 @@ namespace JalneRio
 			{
 				KreditLose();
 				this.Close();
+				return;
 			}
 
 			if (Information.podstavaque > 24)
@@ -526,6 +533,7 @@ namespace JalneRio
 			{
 				KreditLose();
 				this.Close();
+				return;
 			}
 		
 
@@ -695,6 +703,7 @@ namespace JalneRio
 			{
 				Castle.chap7lose();
 				this.Close();
+				return;
 			}
 
 			//Замок, маг, чать2
@@ -862,7 +871,6 @@ namespace JalneRio
 			// Only one loan at a time; credit stays set until repayment is handled elsewhere.
 			if (Information.credit == false)
 			{
-				Information.credit = true;
 				int amount;
 				// TryParse leaves amount at 0 for an empty field. The KeyPress filter and
 				// MaxLength 3 keep typed input to 0..999.
@@ -882,6 +890,7 @@ namespace JalneRio
 					msg.Text = "Я взял в кредит деньги. Через неделю я должен вернуть " + Information.creditgold + " золотых.";
 					if (Information.language == 1)
 						msg.Text = "I took a loan of money. A week later I had to return " + Information.creditgold + " золотых.";
+				Information.credit = true;
 				Information.creditdays = 7;
 				Information.day = 0;
 			}

@@ -74,8 +74,8 @@ namespace JalneRio
         {
             // These checks run before Information.Days(), so they see the state as it was on
             // arrival.
-            if (Information.credit == true && Information.day == Information.creditdays) { City.KreditLose(); this.Close(); }
-            if (Information.podstavaque > 24) { Castle.chap7lose(); this.Close(); }
+            if (Information.credit == true && Information.day == Information.creditdays) { City.KreditLose(); this.Close(); return; }
+            if (Information.podstavaque > 24) { Castle.chap7lose(); this.Close(); return; }
             Information.Days();
             City city = new City();
             city.Show();
@@ -84,8 +84,8 @@ namespace JalneRio
 
         private void gotoforest_Click(object sender, System.EventArgs e)
         {
-            if (Information.credit == true && Information.day == Information.creditdays) { City.KreditLose(); this.Close(); }
-            if (Information.podstavaque > 24) { Castle.chap7lose(); this.Close(); }
+            if (Information.credit == true && Information.day == Information.creditdays) { City.KreditLose(); this.Close(); return; }
+            if (Information.podstavaque > 24) { Castle.chap7lose(); this.Close(); return; }
             Information.Days();
             Forest forest = new Forest();
             forest.Show();
@@ -351,8 +351,8 @@ namespace JalneRio
 
         private void takeroom_Click(object sender, System.EventArgs e)
         {
-            if (Information.credit == true && Information.day == Information.creditdays) { City.KreditLose(); this.Close(); }
-            if (Information.podstavaque > 24) { Castle.chap7lose(); this.Close(); }
+            if (Information.credit == true && Information.day == Information.creditdays) { City.KreditLose(); this.Close(); return; }
+            if (Information.podstavaque > 24) { Castle.chap7lose(); this.Close(); return; }
             // More than 19 means at least 20, so gold never drops below zero here: 25 leaves 5,
             // while 19 changes nothing and shows no message.
             if (Information.gold > 19)

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,6 +62,55 @@ namespace JalneRio.Tests
             Assert.Equal(1, Information.partday);
             Assert.Equal(2, Information.day);
             Assert.Equal(400, Information.gold);
+        }
+
+        [Fact]
+        public void ALoanIsTakenOnlyWithAnAmount()
+        {
+            Information.podstava = true;
+            City city = Open<City>();
+            Click(city, "rostovshik");
+            Click(city, "takemoney");
+            Assert.False(Information.credit);
+            Get<TextBox>(city, "creditmoney").Text = "150";
+            Click(city, "takemoney");
+            Assert.Equal(150, Information.gold);
+            Assert.True(Information.credit);
+            Assert.Equal(7, Information.creditdays);
+        }
+
+        /// <summary>A way out taken on the loan's last day, or past the king's patience.</summary>
+        private static void Lose<T>(string button, bool loan) where T : Form, new()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+            {
+                open.Dispose();
+            }
+            Information.partday = 1;
+            T place = Open<T>();
+            Information.credit = loan;
+            Information.day = Information.creditdays = 3;
+            Information.podstavaque = loan ? 0 : 25;
+            Click(place, button);
+            Assert.IsType<Lose>(Application.OpenForms.Cast<Form>().Single());
+            Assert.Equal(1, Information.partday);
+        }
+
+        [Fact]
+        public void ALostGameOpensNoOtherPlaceAndStopsTheClock()
+        {
+            Lose<Bridge>("gotoRoad", true);
+            Lose<Bridge>("gotocity", true);
+            Lose<Castle>("gotocity", true);
+            Lose<Castle>("gotocity", false);
+            Lose<City>("gotobridge", true);
+            Lose<City>("gotobridge", false);
+            Lose<City>("rostovshik", true);
+            Lose<City>("shop", true);
+            Lose<City>("gototavern", true);
+            Lose<City>("gotocastle", false);
+            Lose<Tavern>("gotocity", true);
+            Lose<Tavern>("gotoforest", false);
         }
 
         /// <summary>Plays 21 against John from the Tavern with the totals given.</summary>

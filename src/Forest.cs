@@ -136,11 +136,11 @@ namespace JalneRio
                 ringrobe.Text = "Steal ring";
                 helpmage.Text = " Help him";
             }
-            // Close does not leave this method, so the steps below still run on the closing form.
             if ((Information.credit == true) && (Information.day == Information.creditdays))
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             // The blocks below all write to text, so order sets priority: a later matching flag,
             // up to the fog of magequest1, overwrites an earlier message.
@@ -245,6 +245,7 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             // This check and the credit check run before Days, so a losing state is seen before
             // travel happens.
@@ -252,6 +253,7 @@ namespace JalneRio
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
             // Days is called only on travel to another location. The window buttons on this form
             // do not call it.
@@ -283,11 +285,13 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             if (Information.podstavaque > 24)
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
             Information.Days();
             Tavern tav = new Tavern();

@@ -91,10 +91,12 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             } if (Information.podstavaque > 24)
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
             Information.Days();
             Road i = new Road();
@@ -195,6 +197,7 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             }
             if (Information.language == 0)
             {
@@ -219,6 +222,7 @@ namespace JalneRio
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
             // podstava lets the player through to the river whether or not the monk robe is worn.
             if (Information.podstava)
@@ -229,6 +233,7 @@ namespace JalneRio
                 River j = new River();
                 j.Show();
                 this.Close();
+                return;
             }
             // Excludes podstava, because that case already moved to River above.
             if (Information.pohishenie && !Information.monkrobecare && !Information.podstava)
@@ -369,10 +374,12 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             } if (Information.podstavaque > 24)
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
             // A church visit always calls Days2, even when the storm text is shown; the shaman
             // visit does the same.
@@ -458,10 +465,12 @@ namespace JalneRio
             {
                 City.KreditLose();
                 Close();
+                return;
             } if (Information.podstavaque > 24)
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
             Information.Days2();
             if (Information.language == 0)

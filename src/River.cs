@@ -205,6 +205,7 @@ namespace JalneRio
             {
                 City.KreditLose();
                 this.Close();
+                return;
             }
 
             // The Information.Days() call runs before the mountains form is created.

@@ -244,6 +244,7 @@ namespace JalneRio
                 City.KreditLose();
 
                 Close();
+                return;
             }
 
             //ГЛАВА 7
@@ -251,6 +252,7 @@ namespace JalneRio
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
 
             if (Information.language == 0)
@@ -340,6 +342,7 @@ namespace JalneRio
                 City.KreditLose();
 
                 Close();
+                return;
             }
 
             //ГЛАВА 7
@@ -347,6 +350,7 @@ namespace JalneRio
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
 
             // While magequest1 is set the bridge cannot be crossed and no time passes.
@@ -396,6 +400,7 @@ namespace JalneRio
                 City.KreditLose();
 
                 Close();
+                return;
             }
 
             //ГЛАВА 7
@@ -403,6 +408,7 @@ namespace JalneRio
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
 
             Information.Days();
@@ -418,6 +424,7 @@ namespace JalneRio
                 City.KreditLose();
 
                 Close();
+                return;
             }
 
             //ГЛАВА 7
@@ -425,6 +432,7 @@ namespace JalneRio
             {
                 Castle.chap7lose();
                 Close();
+                return;
             }
 
             Information.Days();

@@ -476,6 +476,7 @@ namespace JalneRio
 			{
 				City.KreditLose();
 				Close();
+				return;
 			}
 			//КОНЕЦ
 			//ПРИГЛАШЕН В ДОМ ДЖОЗЕФОМ
@@ -590,6 +591,7 @@ namespace JalneRio
 			{
 				City.KreditLose();
 				Close();
+				return;
 			}
 			//КОНЕЦ
 			//ПОДСТАВА-КОЛЛИЗИЯ
@@ -597,6 +599,7 @@ namespace JalneRio
 			{
 				Castle.chap7lose();
 				Close();
+				return;
 			}
 			//КОНЕЦ
 			Information.Days();
@@ -689,6 +692,7 @@ namespace JalneRio
 			{
 				City.KreditLose();
 				Close();
+				return;
 			}
 			//КОНЕЦ
 			//ПОДСТАВА-КОЛЛИЗИЯ
@@ -696,6 +700,7 @@ namespace JalneRio
 			{
 				Castle.chap7lose();
 				Close();
+				return;
 			}
 			//КОНЕЦ
 			Information.Days();
@@ -715,6 +720,7 @@ namespace JalneRio
 			{
 				City.KreditLose();
 				Close();
+				return;
 			}
 			//КОНЕЦ
 			//ПОДСТАВА-КОЛЛИЗИЯ
@@ -722,6 +728,7 @@ namespace JalneRio
 			{
 				Castle.chap7lose();
 				Close();
+				return;
 			}
 			//КОНЕЦ
 			//ПОХИЩЕНИЕ ПОСЛА

@@ -27,6 +27,10 @@ namespace JalneRio.Tests
             Assert.Equal(3, Information.partday);
             Paint(road, "DayTime");
             Assert.Equal("День", Text(road, "daytext"));
+            Information.podstava = Information.pohishenie = Information.monkrobecare = true;
+            Click(Open<Mountains>(), "gotoriver");
+            Assert.Single(Application.OpenForms.OfType<River>());
+            Assert.Equal(5, Information.partday);
         }
 
         [Fact]
@@ -86,7 +90,7 @@ namespace JalneRio.Tests
             {
                 open.Dispose();
             }
-            Information.partday = 1;
+            Information.partday = Information.worldaction = 1;
             T place = Open<T>();
             Information.credit = loan;
             Information.day = Information.creditdays = 3;
@@ -111,6 +115,19 @@ namespace JalneRio.Tests
             Lose<City>("gotocastle", false);
             Lose<Tavern>("gotocity", true);
             Lose<Tavern>("gotoforest", false);
+            Lose<Forest>("gotovillage", true);
+            Lose<Forest>("gototavern", false);
+            Lose<Mountains>("gotoRoad", true);
+            Lose<Mountains>("gotochurch", false);
+            Lose<Mountains>("gotoshaman", true);
+            Lose<River>("gotomount", true);
+            Lose<Road>("farmerwork", true);
+            Lose<Road>("gotobridge", false);
+            Lose<Road>("gotomount", true);
+            Lose<Road>("gotvillage", false);
+            Lose<Village>("gotoforest", true);
+            Lose<Village>("gotRoad", false);
+            Lose<Village>("talkwithpeople", true);
         }
 
         /// <summary>Plays 21 against John from the Tavern with the totals given.</summary>

@@ -220,7 +220,7 @@ namespace JalneRio
 
 		private void magechoose_Click(object sender, EventArgs e)
 		{
-			Information.clas = "Маг";
+			Information.clas = Information.language == 1 ? "Mage" : "Маг";
 			Form1.menusound.Stop();
 			Unclehome twin = new Unclehome();
 			twin.Show();

@@ -193,6 +193,7 @@ namespace JalneRio
                     // The monk robe is a flag, so dropping it clears the flag instead of counting
                     // down.
                     Information.monkrobe = false;
+                    monkrob.Visible = false;
                 }
                 if (itemchoose == "armorchest")
                 {
@@ -244,6 +245,7 @@ namespace JalneRio
                         evilring.Visible = false;
                     }
                 }
+                itemchoose = "none";
             }
         }
 

@@ -67,88 +67,89 @@ namespace JalneRio
         /// Flags are checked in a fixed order. A check that assigns replaces everything set before
         /// it, so among those the last true flag wins. For example, with pohishenie and
         /// defendkingquest both true, only "Protect king." shows. The vorquest, torgquest,
-        /// guardquest1 and relikvquest checks append instead. If no flag is true, the text stays as
-        /// it was, which is "Нету квестов" at first.
+        /// guardquest1 and relikvquest checks append instead. If no flag is true, the text is
+        /// "Нету квестов". The label is set once, so an unchanged text asks for no new repaint.
         /// </summary>
         private void queststext_Paint(object sender, PaintEventArgs e)
         {
+            string text = "Нету квестов";
             this.label1.BackColor = System.Drawing.Color.Transparent;
             this.queststext.BackColor = System.Drawing.Color.Transparent;
             if (Information.warriorqueststart == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Отправиться в город и найти работу.";
+                    text = "Отправиться в город и найти работу.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Go to city and find job.";
+                    text = "Go to city and find job.";
                 }
             }
             if (Information.rostavshikquest1 == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Принести воды ростовщику.";
+                    text = "Принести воды ростовщику.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Bring water to the moneylender.";
+                    text = "Bring water to the moneylender.";
                 }
             }
             if (Information.rostavshikquest2 == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Забрать деньги у Джона.";
+                    text = "Забрать деньги у Джона.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Take John money.";
+                    text = "Take John money.";
                 }
             }
             if (Information.rostavshikquest3 == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Занести деньги к ростовщику";
+                    text = "Занести деньги к ростовщику";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Insert an money to the lender";
+                    text = "Insert an money to the lender";
                 }
             }
             if (Information.pohishenie == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Найти посла из королевства Нортенграда.";
+                    text = "Найти посла из королевства Нортенграда.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Find ambassador from Nortgrade kingdom.";
+                    text = "Find ambassador from Nortgrade kingdom.";
                 }
             }
             if (Information.defendkingquest == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Защитить короля.";
+                    text = "Защитить короля.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Protect king.";
+                    text = "Protect king.";
                 }
             }
             if (Information.moneyonhome == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Купить дом.";
+                    text = "Купить дом.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Buy a house.";
+                    text = "Buy a house.";
                 }
             }
             if (Information.vorquest == true)
@@ -157,44 +158,44 @@ namespace JalneRio
                 {
                     // Appends after whatever the earlier checks left, so several of these four
                     // quests can show together.
-                    queststext.Text = queststext.Text + "  " + "Украсть из фермы товар.";
+                    text = text + "  " + "Украсть из фермы товар.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = queststext.Text +"Steal of farm goods.";
+                    text = text + "  " + "Steal of farm goods.";
                 }
             }
             if (Information.torgquest == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = queststext.Text + "  " + "Через день получу деньги от торговца.";
+                    text = text + "  " + "Через день получу деньги от торговца.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = queststext.Text + "A day to get money from the merchant.";
+                    text = text + "  " + "A day to get money from the merchant.";
                 }
             }
             if (Information.guardquest1 == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = queststext.Text + "  " + "Охранять замок короля.";
+                    text = text + "  " + "Охранять замок короля.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = queststext.Text + "Defend castle of king.";
+                    text = text + "  " + "Defend castle of king.";
                 }
             }
             if (Information.relikvquest == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = queststext.Text + "  " + "Найти реликвию.";
+                    text = text + "  " + "Найти реликвию.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = queststext.Text + "  " + "Find relic.";
+                    text = text + "  " + "Find relic.";
                 }
             }
             // From here on the checks replace the text again, which discards the appended quests
@@ -203,22 +204,22 @@ namespace JalneRio
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Подготовиться к войне: закупить оружие, броню.";
+                    text = "Подготовиться к войне: закупить оружие, броню.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Prepare for war : buy weapons, armor .";
+                    text = "Prepare for war : buy weapons, armor .";
                 }
             }
             if (Information.war == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Воевать с армией короля. Выжить...";
+                    text = "Воевать с армией короля. Выжить...";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Fight with army of king. Survive...";
+                    text = "Fight with army of king. Survive...";
                 }
             }
             // Because of the else, podstava is shown only when killquest is false.
@@ -226,11 +227,11 @@ namespace JalneRio
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Найти и убить вражеского короля.";
+                    text = "Найти и убить вражеского короля.";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Find and kill enemy king.";
+                    text = "Find and kill enemy king.";
                 }
             }
             else
@@ -238,11 +239,11 @@ namespace JalneRio
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Подставить короля и свергнуть его!";
+                    text = "Подставить короля и свергнуть его!";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Overthrow king!";
+                    text = "Overthrow king!";
                 }
             }
             // magequest1 and magequest2 still override whatever killquest or podstava set.
@@ -250,24 +251,25 @@ namespace JalneRio
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Найти злого мага";
+                    text = "Найти злого мага";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Find evil mage";
+                    text = "Find evil mage";
                 }
             }
             if (Information.magequest2 == true)
             {
                 if (Information.language == 0)
                 {
-                    queststext.Text = "Выучить заклинания и выжить...";
+                    text = "Выучить заклинания и выжить...";
                 }
                 if (Information.language == 1)
                 {
-                    queststext.Text = "Learn spells and survive ...";
+                    text = "Learn spells and survive ...";
                 }
             }
+            queststext.Text = text;
         }
         #region fonts
         /// <summary>

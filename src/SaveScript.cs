@@ -95,6 +95,7 @@ namespace JalneRio
             Information.banditrespect = Properties.Settings.Default.banditrespect;
             Information.kingrespect = Properties.Settings.Default.kingrespect;
             Information.rostavrespect = Properties.Settings.Default.rostrespect;
+            Information.chap8end = Properties.Settings.Default.congrad;
 
 
 

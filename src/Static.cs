@@ -79,9 +79,8 @@ namespace JalneRio
 
 
         /// <summary>
-        /// Picks the portrait from age. Both bounds are exclusive, so ages 10 or less and exactly
-        /// 20, 30, 40, 50, 60 or 80 match no branch and keep the current image. For example, age
-        /// 20, set in chapter 3, keeps Face01 from the designer.
+        /// Picks the portrait from age. Each band holds its lower bound from 20 up, so only ages
+        /// 10 or less match no branch and keep the current image.
         /// </summary>
         private void pictureBox1_Paint(object sender, PaintEventArgs e)
          {
@@ -94,32 +93,32 @@ namespace JalneRio
                 pictureBox1.Image = global::JalneRio.Properties.Resources.Face01;
             }
 
-            if (Information.age > 20 && Information.age < 30)
+            if (Information.age >= 20 && Information.age < 30)
             {
                 pictureBox1.Image = global::JalneRio.Properties.Resources.Face02;
             }
 
-            if (Information.age > 30 && Information.age < 40)
+            if (Information.age >= 30 && Information.age < 40)
             {
                 pictureBox1.Image = global::JalneRio.Properties.Resources.Face03;
             }
 
-            if (Information.age > 40 && Information.age < 50)
+            if (Information.age >= 40 && Information.age < 50)
             {
                 pictureBox1.Image = global::JalneRio.Properties.Resources.Face04;
             }
 
-            if (Information.age > 50 && Information.age < 60)
+            if (Information.age >= 50 && Information.age < 60)
             {
                 pictureBox1.Image = global::JalneRio.Properties.Resources.Face05;
             }
 
-            if (Information.age > 60 && Information.age < 80)
+            if (Information.age >= 60 && Information.age < 80)
             {
                 pictureBox1.Image = global::JalneRio.Properties.Resources.Face061;
             }
 
-            if (Information.age > 80)
+            if (Information.age >= 80)
             {
                 pictureBox1.Image = global::JalneRio.Properties.Resources.Face062;
             }

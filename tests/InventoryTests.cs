@@ -49,6 +49,8 @@ namespace JalneRio.Tests
             Assert.Equal(0, Information.armor);
             Assert.Equal(0, Information.armorchest);
             Assert.False(Get<Control>(inventar, "armorchest").Visible);
+            Mouse(inventar, "trash", MouseButtons.Right);
+            Assert.Equal(0, Information.armorchest);
 
             inventar.Close();
             Assert.Equal(Get<Control>(inventar, "panel1").Location, Properties.Settings.Default.smallswordlocat);

@@ -82,14 +82,14 @@ namespace JalneRio.Tests
             Information.longsword = 1; Information.healbut = 3; Information.crossbow = 1;
             Information.rostavshikquest3 = Information.pohishenie = Information.defendkingquest = Information.moneyonhome = true;
             Information.readytowar = Information.war = Information.killquest = Information.podstava = true;
-            Information.magequest1 = Information.magequest2 = true;
+            Information.magequest1 = Information.magequest2 = Information.chap8end = true;
             Information.banditrespect = Information.kingrespect = Information.rostavrespect = true;
             SaveScript.Save();
             Properties.Settings.Default.Reload();
             Information.Reset();
             Information.name = Information.location = null;
             Information.damage = 1;
-            Information.banditrespect = Information.kingrespect = Information.rostavrespect = false;
+            Information.banditrespect = Information.kingrespect = Information.rostavrespect = Information.chap8end = false;
 
             SaveScript.Load();
             Assert.NotNull(Opened<Village>());
@@ -101,7 +101,7 @@ namespace JalneRio.Tests
             Assert.All(new[] { Information.rostavshikquest3, Information.pohishenie, Information.defendkingquest,
                 Information.moneyonhome, Information.readytowar, Information.war, Information.killquest, Information.podstava,
                 Information.magequest1, Information.magequest2, Information.banditrespect, Information.kingrespect,
-                Information.rostavrespect }, Assert.True);
+                Information.rostavrespect, Information.chap8end }, Assert.True);
         }
 
         [Fact]

@@ -39,6 +39,14 @@ namespace JalneRio.Tests
             Paint(quests, "queststext");
             Assert.Equal("Отправиться в город и найти работу.", Text(quests, "queststext"));
             Assert.Equal(Get<System.Drawing.Text.PrivateFontCollection>(quests, "font").Families[0], Get<Control>(quests, "queststext").Font.FontFamily);
+
+            Information.moneyonhome = Information.vorquest = true;
+            Paint(quests, "queststext");
+            int changes = 0;
+            Get<Control>(quests, "queststext").TextChanged += (sender, e) => changes++;
+            Paint(quests, "queststext");
+            Assert.Equal("Купить дом.  Украсть из фермы товар.", Text(quests, "queststext"));
+            Assert.Equal(0, changes);
         }
     }
 }

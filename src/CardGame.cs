@@ -178,8 +178,8 @@ namespace JalneRio
 				enscore.Text = "Enemy scores: " + emscore;
 			}
 
-			// The checks run in order, and a later match overwrites gametext; a tie also counts as
-			// a win.
+			// The checks run in order, and a later match overwrites gametext; a tie of a played total
+			// under 22 also counts as a win.
 			if (myscore > 21)
 			{
 				if(Information.language == 0)
@@ -191,8 +191,9 @@ namespace JalneRio
 					gametext.Text = "You have overdraw! You lose!";
 				}
 			}
-			// Winning needs more than the rival and at most 21, for example 20 against 18.
-			if (myscore > emscore && myscore < 22)
+			// Winning needs at most 21 and more than the rival or a rival over 21, for example 20
+			// against 18 or 15 against 23.
+			if ((myscore > emscore || emscore > 21) && myscore < 22)
 			{
 				win = true;
 				if(Information.language == 0)
@@ -215,7 +216,7 @@ namespace JalneRio
 					gametext.Text = "You lose!";
 				}
 			}
-			if (myscore == emscore)
+			if (myscore == emscore && myscore > 0 && myscore < 22)
 			{
 				win = true;
 				if(Information.language == 0)

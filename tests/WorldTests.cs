@@ -147,13 +147,18 @@ namespace JalneRio.Tests
         }
 
         [Fact]
-        public void OnlyTheHigherTotalUnder22WinsTheCardGame()
+        public void TheCardGamePaysAWinOrAPlayedTieUnder22()
         {
             PlayCards(23, 18);
             Assert.Equal(0, Information.gold);
             Assert.True(Information.rostavshikquest3);
+            PlayCards(0, 0);
+            PlayCards(23, 23);
+            Assert.Equal(0, Information.gold);
             PlayCards(20, 18);
             Assert.Equal(300, Information.gold);
+            PlayCards(15, 23);
+            Assert.Equal(600, Information.gold);
         }
 
         [Fact]

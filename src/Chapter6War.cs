@@ -72,12 +72,13 @@ namespace JalneRio
 
 
         /// <summary>
-        /// second is static and not reset here, so a value left by an earlier instance carries into
-        /// the first timed strike. Only languages 0 and 1 set texts; any other value keeps the
-        /// designer's Russian defaults.
+        /// second is static, so it is reset here and a value left by an earlier instance does not
+        /// carry into the first timed strike. Only languages 0 and 1 set texts; any other value
+        /// keeps the designer's Russian defaults.
         /// </summary>
         private void Chapter6War_Load(object sender, EventArgs e)
         {
+            second = 0;
             timer1.Enabled = true;
             //выбрали русский
             if (Information.language == 0)
@@ -286,13 +287,12 @@ namespace JalneRio
         }
 
         /// <summary>
-        /// One click can run two exchanges. If block_Click set freeatack, a free strike adds to
+        /// One click runs one exchange. If block_Click set freeatack, a free strike adds to
         /// enemyone (1 for damage 10, 2 for damage 25). Both rolls of shoot add the same amount,
-        /// but roll 1 also costs 50 - armor health. Then, while enemyone is below 4, an unblocked
-        /// exchange adds that amount again and always costs 50 - armor. Only damage values 10 and
-        /// 25 advance enemyone; any other value leaves the fight unable to end. Example with damage
-        /// 10, armor 10, health 200, after a block: roll 1 gives health 160 and enemyone 1, then
-        /// the exchange gives health 120 and enemyone 2.
+        /// but roll 1 also costs 50 - armor health. Otherwise, while enemyone is below 4, an
+        /// unblocked exchange adds that amount and always costs 50 - armor. Only damage values 10
+        /// and 25 advance enemyone; any other value leaves the fight unable to end. Example with
+        /// damage 10, armor 10, health 200, after a block: roll 1 gives health 160 and enemyone 1.
         /// </summary>
         private void atackbut_Click(object sender, EventArgs e)
         {
@@ -397,6 +397,7 @@ namespace JalneRio
                         enemyone = enemyone + 2;
                     }
                 }
+                if (enemyone < 4) return;
             }
 
             //если не удалось заблокировать удар
@@ -711,10 +712,9 @@ namespace JalneRio
 
 
         /// <summary>
-        /// enemyone goes back to 0, so the second fight counts toward 8 and the timer's enemyone
-        /// &lt; 2 rule applies again. Neither second nor the timer is reset here. The timer
-        /// restarts on the first atackbut3 or blockbut3 click. If second is already 4 or more by
-        /// then, the next tick opens the death screen while enemyone is below 2.
+        /// enemyone and second go back to 0, so the second fight counts toward 8 and the timer's
+        /// enemyone &lt; 2 rule applies again from its start. The timer is not restarted here; it
+        /// restarts on the first atackbut3 or blockbut3 click.
         /// </summary>
         private void gonext_Click(object sender, EventArgs e)
         {
@@ -723,6 +723,7 @@ namespace JalneRio
 
             //у нас пока иней 0 противнков
             enemyone = 0;
+            second = 0;
 
             //текст
             if (Information.language == 0)
@@ -748,8 +749,7 @@ namespace JalneRio
         /// <summary>
         /// Same flow as atackbut_Click, with a total of 8 for both enemies and a cost of 75 - armor
         /// per exchange. Example with damage 25 and armor 10, after blockbut3: the free strike adds
-        /// 2, the exchange adds 2, so enemyone becomes 4. Health drops by 65 once or twice,
-        /// depending on the roll.
+        /// 2, so enemyone becomes 2. Health drops by 65 on roll 1 only.
         /// </summary>
         private void atackbut3_Click(object sender, EventArgs e)
         {
@@ -853,6 +853,7 @@ namespace JalneRio
                         enemyone = enemyone + 2;
                     }
                 }
+                if (enemyone < 8) return;
             }
 
             //если не удалось заблокировать удар
@@ -993,14 +994,14 @@ namespace JalneRio
 
                 //мы защитились и у нас отнимается здоровье
                 Information.health = Information.health + Information.armor-25;
-                // This assignment runs the death check. The Russian branch below sets the same
-                // text, so it raises no second check. The English branch replaces it with a
-                // different string, which runs the check again.
-                msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
-              
+
                 //снова 2 секунды атаки врага
                 timer1.Enabled = true;
                 timer1.Start();
+                // This assignment runs the death check, which stops the timer. The Russian branch
+                // below sets the same text, so it raises no second check. The English branch
+                // replaces it with a different string, which runs the check again.
+                msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
 
                 //русский
                 if (Information.language == 0)

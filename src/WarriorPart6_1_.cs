@@ -154,7 +154,7 @@ namespace JalneRio
             // 
             // msg
             // 
-            this.msg.AutoSize = true;
+            this.msg.AutoSize = false;
             this.msg.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.msg.Location = new System.Drawing.Point(8, 107);
             this.msg.Name = "msg";

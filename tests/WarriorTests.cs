@@ -57,7 +57,9 @@ namespace JalneRio.Tests
             Information.readytowar = true;
             Click(Open<Castle>(), "joinarmy");
             Assert.Equal("Chapter6(1)", Information.location);
-            Click(Opened<WarriorPart6_1_>(), "gotowar");
+            WarriorPart6_1_ army = Opened<WarriorPart6_1_>();
+            Assert.InRange(Get<Control>(army, "msg").Right, 0, army.ClientSize.Width);
+            Click(army, "gotowar");
             Chapter6War battle = Opened<Chapter6War>();
             Tick(battle, "timer1", 5);
             Assert.Equal("Враг срубил Вам голову.", Warrior.deadtext);
@@ -66,8 +68,40 @@ namespace JalneRio.Tests
             Information.readytowar = true;
             Click(Open<Forest>(), "joinband");
             Assert.Equal("Chapter6(2)", Information.location);
-            Click(Opened<WarriorPart6_2_>(), "gotowar");
+            WarriorPart6_2_ gang = Opened<WarriorPart6_2_>();
+            Assert.InRange(Get<Control>(gang, "label1").Right, 0, gang.ClientSize.Width);
+            Click(gang, "gotowar");
             Assert.NotNull(Opened<Chapter6Mis>());
+        }
+
+        [Fact]
+        public void TheArmyBattleTakesOneExchangeAClickAndTimesEachFightFromItsStart()
+        {
+            Information.damage = 10;
+            Information.armor = 30;
+            Chapter6War.second = 9;
+            Chapter6War battle = Open<Chapter6War>();
+            Tick(battle, "timer1", 1);
+            Click(battle, "block");
+            Click(battle, "atackbut");
+            Assert.Equal(1, battle.enemyone);
+            for (int click = 0; click < 4; click++)
+            {
+                Click(battle, "atackbut");
+            }
+            Click(battle, "nextbut");
+            Tick(battle, "timer1", 4);
+            Click(battle, "atackbut2");
+            Click(battle, "gonext");
+            Tick(battle, "timer1", 1);
+            Assert.Null(Opened<Lose>());
+
+            Information.language = Language.English;
+            Information.armor = 0;
+            Information.health = 10;
+            Click(battle, "blockbut3");
+            Assert.NotNull(Opened<Lose>());
+            Assert.False(Get<Timer>(battle, "timer1").Enabled);
         }
 
         [Fact]

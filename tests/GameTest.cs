@@ -30,6 +30,11 @@ namespace JalneRio.Tests
 
         public void Dispose()
         {
+            CloseForms();
+        }
+
+        protected static void CloseForms()
+        {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();

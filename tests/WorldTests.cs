@@ -86,10 +86,7 @@ namespace JalneRio.Tests
         /// <summary>A way out taken on the loan's last day, or past the king's patience.</summary>
         private static void Lose<T>(string button, bool loan) where T : Form, new()
         {
-            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-            {
-                open.Dispose();
-            }
+            CloseForms();
             Information.partday = Information.worldaction = 1;
             T place = Open<T>();
             Information.credit = loan;

@@ -95,7 +95,7 @@ namespace JalneRio
             this.gotobridge.TabIndex = 28;
             this.gotobridge.Text = "Идти к мосту";
             this.gotobridge.UseVisualStyleBackColor = true;
-            this.gotobridge.Click += new System.EventHandler(this.gotomount_Click);
+            this.gotobridge.Click += new System.EventHandler(this.gotobridge_Click);
             // 
             // Gold
             // 
@@ -118,7 +118,7 @@ namespace JalneRio
             this.gotomount.TabIndex = 54;
             this.gotomount.Text = "Идти в горы";
             this.gotomount.UseVisualStyleBackColor = true;
-            this.gotomount.Click += new System.EventHandler(this.gotomount_Click_1);
+            this.gotomount.Click += new System.EventHandler(this.gotomount_Click);
             // 
             // pictureBox2
             // 

@@ -331,11 +331,7 @@ namespace JalneRio
             }
         }
 
-        /// <summary>
-        /// The bridge button is wired to this handler, and the mountains button uses
-        /// gotomount_Click_1.
-        /// </summary>
-        private void gotomount_Click(object sender, EventArgs e)
+        private void gotobridge_Click(object sender, EventArgs e)
         {
             if (Information.credit == true && Information.day == Information.creditdays)
             {
@@ -393,7 +389,7 @@ namespace JalneRio
             }
         }
 
-        private void gotomount_Click_1(object sender, EventArgs e)
+        private void gotomount_Click(object sender, EventArgs e)
         {
             if (Information.credit == true && Information.day == Information.creditdays)
             {

@@ -19,7 +19,7 @@ namespace JalneRio {
 
         }
         #endregion
-        #region Menley
+        #region load
         /// <summary>
         /// A form becomes visible after Load, so Hide alone may not keep it hidden. Opacity 0 and
         /// Visible false make sure it never shows.

@@ -31,11 +31,11 @@ namespace JalneRio
                 // morning partday, not once per morning.
                 Information.worldaction = p.Next(2) + 1;
                 DayTime.Image = JalneRio.Properties.Resources.Morning;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Утро";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Morning";
                 }
@@ -43,11 +43,11 @@ namespace JalneRio
             if ((Information.partday > 2) && (Information.partday < 5))
             {
                 DayTime.Image = JalneRio.Properties.Resources.Day;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "День";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Day";
                 }
@@ -55,11 +55,11 @@ namespace JalneRio
             if ((Information.partday > 4) && (Information.partday < 7))
             {
                 DayTime.Image = JalneRio.Properties.Resources.Evening;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Вечер";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Evening";
                 }
@@ -67,11 +67,11 @@ namespace JalneRio
             if (Information.partday > 6)
             {
                 DayTime.Image = JalneRio.Properties.Resources.Night;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Ночь";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Night";
                 }
@@ -115,7 +115,7 @@ namespace JalneRio
             Information.location = "Bridge";
             // Agree stays hidden until the merchant has made the offer.
             agreebut.Visible = false;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 staticbut.Text = "Статистика";
                 mapbut.Text = "Карта";
@@ -131,7 +131,7 @@ namespace JalneRio
                 talkwithtorg.Text = "Поговорить с торговцем";
                 agreebut.Text = "Согласиться";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 staticbut.Text = "Statistics";
                 mapbut.Text = "Map";
@@ -188,11 +188,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -237,9 +237,9 @@ namespace JalneRio
                 Close();
             }
             // The offer text must match the 200 gold taken in agreebut_Click.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
                 text.Text = "Торговец просит помощь у Вас. Ему нужны деньги, чтобы продать товар. Он предложил Вам сделку, если Вы дадите ему 200 золотых, то он вернет Вам в два раза больше.";
-            if (Information.language == 1)
+            if (Information.language == Language.English)
                 text.Text = "Merchant asks for help from you. He needs money to sell the goods. He offered you a deal if you give him 200 gold , it will return to you 400 gold";
             agreebut.Visible = true;
         }
@@ -258,12 +258,12 @@ namespace JalneRio
                     Information.partday = 1;
                     DayTime.Invalidate();
                     Information.gold = Information.gold - 200;
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         text.Text = "Вы согласились и отдали ему 200 золотых.";
                         Gold.Text = "Золото: " + Information.gold;
                     }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         text.Text = "You agree and give him 200 gold.";
                         Gold.Text = "Gold: " + Information.gold;
@@ -282,11 +282,11 @@ namespace JalneRio
             }
             // Each search advances time through Days2. The ring is never found here.
             Information.Days2();
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 text.Text = "Кольца тут нету.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 text.Text = "The ring isnt here.";
             }
@@ -298,11 +298,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_TextChanged(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }

@@ -147,11 +147,11 @@ namespace JalneRio
 				  // The upper bound is exclusive, so each card is worth 1 to 11.
 				  int newCardPoint = range.Next(1, 12);
 				  myscore += newCardPoint;
-				if(Information.language == 0)
+				if(Information.language == Language.Russian)
 				{
 					MyScore.Text = "У Вас очков: " + myscore;
 				}
-				if(Information.language == 1)
+				if(Information.language == Language.English)
 				{
 					MyScore.Text = "Your scores: " + myscore;
 				}
@@ -169,11 +169,11 @@ namespace JalneRio
 		{
 			gameend = true;
 			finbut.Visible = true;
-			if(Information.language == 0)
+			if(Information.language == Language.Russian)
 			{
 				enscore.Text = "У соперника очков: " + emscore;
 			}
-			if(Information.language == 1)
+			if(Information.language == Language.English)
 			{
 				enscore.Text = "Enemy scores: " + emscore;
 			}
@@ -182,11 +182,11 @@ namespace JalneRio
 			// under 22 also counts as a win.
 			if (myscore > 21)
 			{
-				if(Information.language == 0)
+				if(Information.language == Language.Russian)
 				{
 					gametext.Text = "У Вас перебор! Вы проиграли!";
 				}
-				if(Information.language == 1)
+				if(Information.language == Language.English)
 				{
 					gametext.Text = "You have overdraw! You lose!";
 				}
@@ -196,22 +196,22 @@ namespace JalneRio
 			if ((myscore > emscore || emscore > 21) && myscore < 22)
 			{
 				win = true;
-				if(Information.language == 0)
+				if(Information.language == Language.Russian)
 				{
 					gametext.Text = "Вы победили!";
 				}
-				if(Information.language == 1)
+				if(Information.language == Language.English)
 				{
 					gametext.Text = "You won!";
 				}
 			}
 			if (emscore > myscore && emscore < 22)
 			{
-				if(Information.language == 0)
+				if(Information.language == Language.Russian)
 				{
 					gametext.Text = "Вы проиграли!";
 				}
-				if(Information.language == 1)
+				if(Information.language == Language.English)
 				{
 					gametext.Text = "You lose!";
 				}
@@ -219,11 +219,11 @@ namespace JalneRio
 			if (myscore == emscore && myscore > 0 && myscore < 22)
 			{
 				win = true;
-				if(Information.language == 0)
+				if(Information.language == Language.Russian)
 				{
 					gametext.Text = "-Достойно сыграл, вот держи!";
 				}
-				if(Information.language == 1)
+				if(Information.language == Language.English)
 				{
 					gametext.Text = "-Well played, take your money!";
 				}
@@ -254,7 +254,7 @@ namespace JalneRio
 
 		private void CardGame_Load(object sender, System.EventArgs e)
 		{
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				this.Text = "Mysterious Kingdom. 21 очко";
 				enscore.Text = "У соперника очков: ";
@@ -264,7 +264,7 @@ namespace JalneRio
 				finbut.Text = "Закончить игру";
 				
 			}
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				this.Text = "Mysterious Kingdom. 21 points";
 				enscore.Text = "Enemy scores: ";

@@ -32,26 +32,26 @@ namespace JalneRio
 				Random rnd = new Random();
 				Information.worldaction = rnd.Next(2)+1;
 				DayTime.Image = Properties.Resources.Morning;
-				if (Information.language==0){daytext.Text = "Утро";}
-				if (Information.language==1) {daytext.Text = "Morning";}
+				if (Information.language==Language.Russian){daytext.Text = "Утро";}
+				if (Information.language==Language.English) {daytext.Text = "Morning";}
 			}
 			if (Information.partday>2 && Information.partday<5) 
 			{
 				DayTime.Image = Properties.Resources.Day;
-				if (Information.language==0){daytext.Text = "День";}
-				if (Information.language==1){daytext.Text = "Day";}
+				if (Information.language==Language.Russian){daytext.Text = "День";}
+				if (Information.language==Language.English){daytext.Text = "Day";}
 			}
 			if (Information.partday>4 && Information.partday<7) 
 			{
 				DayTime.Image = Properties.Resources.Evening;
-				if (Information.language==0){daytext.Text = "Вечер";}
-				if (Information.language==1){daytext.Text = "Evening";}
+				if (Information.language==Language.Russian){daytext.Text = "Вечер";}
+				if (Information.language==Language.English){daytext.Text = "Evening";}
 			}
 			if (Information.partday>6) 
 			{
 				DayTime.Image = Properties.Resources.Night;
-				if (Information.language==0){daytext.Text = "Ночь";}
-				if (Information.language==1){daytext.Text = "Night";}
+				if (Information.language==Language.Russian){daytext.Text = "Ночь";}
+				if (Information.language==Language.English){daytext.Text = "Night";}
 			}
 		}
 		
@@ -64,8 +64,8 @@ namespace JalneRio
 			chosbut2.Visible = false;
 			chosbut3.Visible = true;
 			chosebut4.Visible = true;
-			if (Information.language==0){msg.Text = "Вы пошли через мост. Мост шатался, но выдержал Вас. Вдруг к нам подходит старый монах. Он хочет поговорить с королем. Что делать?";}
-			if (Information.language==1){msg.Text = " You went over the bridge . The bridge was unsteady , but bore you . Suddenly, we fit the old monk . He wants to talk with the king. What do I do ?";}
+			if (Information.language==Language.Russian){msg.Text = "Вы пошли через мост. Мост шатался, но выдержал Вас. Вдруг к нам подходит старый монах. Он хочет поговорить с королем. Что делать?";}
+			if (Information.language==Language.English){msg.Text = " You went over the bridge . The bridge was unsteady , but bore you . Suddenly, we fit the old monk . He wants to talk with the king. What do I do ?";}
 		}
 		
 		void chosbut2_Click(object sender, EventArgs e)
@@ -73,9 +73,9 @@ namespace JalneRio
 			Information.Days();
 			// The defeat text goes into the static Warrior.deadtext before the Lose window is
 			// created; this form then closes.
-			if (Information.language==0){Warrior.deadtext = "Вы пошли в лес, где Вас ждали бандиты. Их было много и они Вас убили.";
+			if (Information.language==Language.Russian){Warrior.deadtext = "Вы пошли в лес, где Вас ждали бандиты. Их было много и они Вас убили.";
 			} 
-			if (Information.language==1){Warrior.deadtext = " You went into the forest where you were waiting for the bandits . They were many , and they have killed you.";}
+			if (Information.language==Language.English){Warrior.deadtext = " You went into the forest where you were waiting for the bandits . They were many , and they have killed you.";}
 			Lose losewin = new Lose();
 			losewin.Show();
 			this.Close();
@@ -90,8 +90,8 @@ namespace JalneRio
 			chosebut4.Visible = false;
 			chosbut5.Visible = true;
 			chosebut6.Visible = true;
-			if (Information.language==0){msg.Text = "Вы убили старого монаха. Зачем? Король вас ненавидет... Вы идете через лес, впереди кучка листя, что делать?";}
-			if (Information.language==1){msg.Text = " You have killed the old monk . Why? The king hate you ... You walk through the woods in front of a bunch of leaves, what to do? ";}
+			if (Information.language==Language.Russian){msg.Text = "Вы убили старого монаха. Зачем? Король вас ненавидет... Вы идете через лес, впереди кучка листя, что делать?";}
+			if (Information.language==Language.English){msg.Text = " You have killed the old monk . Why? The king hate you ... You walk through the woods in front of a bunch of leaves, what to do? ";}
 		}
 		
 		void chosbut3_Click(object sender, EventArgs e)
@@ -101,15 +101,15 @@ namespace JalneRio
 			chosebut4.Visible = false;
 			chosbut5.Visible = true;
 			chosebut6.Visible = true;
-			if (Information.language==0){msg.Text = "Вы пропустили монаха к королю. Монах попросил деньги на новую церковь. После разговора монаха с королем, вы пошли дальше. Вы идете через лес, впереди кучка листя, что делать?";}
-			if (Information.language==1){msg.Text = " You missed the monk to the king. The monk asked for money for a new church. After speaking with the king of the monk , you went on. You walk through the woods in front of a bunch of leaves, what to do?";}
+			if (Information.language==Language.Russian){msg.Text = "Вы пропустили монаха к королю. Монах попросил деньги на новую церковь. После разговора монаха с королем, вы пошли дальше. Вы идете через лес, впереди кучка листя, что делать?";}
+			if (Information.language==Language.English){msg.Text = " You missed the monk to the king. The monk asked for money for a new church. After speaking with the king of the monk , you went on. You walk through the woods in front of a bunch of leaves, what to do?";}
 		}
 		
 		void chosbut5_Click(object sender, EventArgs e)
 		{
 			Information.Days();
-			if (Information.language==0){Warrior.deadtext = "Вы пошли прямо по тропинке и попались в ловушку. Позже Вас достали и убили.";}
-			if (Information.language==1){Warrior.deadtext = " You went straight down the path and trapped. Later, you got killed.";}
+			if (Information.language==Language.Russian){Warrior.deadtext = "Вы пошли прямо по тропинке и попались в ловушку. Позже Вас достали и убили.";}
+			if (Information.language==Language.English){Warrior.deadtext = " You went straight down the path and trapped. Later, you got killed.";}
 			Lose losewin = new Lose();
 			losewin.Show();
 			this.Close();
@@ -120,8 +120,8 @@ namespace JalneRio
 			Information.Days();
 			chosbut5.Visible = false;
 			chosebut6.Visible = false;
-			if (Information.language==0){msg.Text = "Вы свернули влево и продолжили свой путь. Вдруг впереди Вы увидели, что на дереве сидит лучник и целиться в короля. Что делать?";}
-			if (Information.language==1){msg.Text = "You turned left and continued on their way . Suddenly in front of you saw that the tree sits archer and aim at the king. What to do?";}
+			if (Information.language==Language.Russian){msg.Text = "Вы свернули влево и продолжили свой путь. Вдруг впереди Вы увидели, что на дереве сидит лучник и целиться в короля. Что делать?";}
+			if (Information.language==Language.English){msg.Text = "You turned left and continued on their way . Suddenly in front of you saw that the tree sits archer and aim at the king. What to do?";}
 			// chosebut13 appears here and stays visible through all three archer stages, until the
 			// escape branch hides it.
 			chosebut7.Visible = true;
@@ -132,8 +132,8 @@ namespace JalneRio
 		void chosebut7_Click(object sender, EventArgs e)
 		{
 			Information.Days2();
-			if (Information.language==0){Warrior.deadtext = "Вы закрыли спину короля. Лучник попал в сердце королю. Вас убили тоже. Вы провалили задание!";}
-			if (Information.language==1){Warrior.deadtext = " You closed the back king. Archer hit king with arrow in hearth, then he kill you! You failed quest!";}
+			if (Information.language==Language.Russian){Warrior.deadtext = "Вы закрыли спину короля. Лучник попал в сердце королю. Вас убили тоже. Вы провалили задание!";}
+			if (Information.language==Language.English){Warrior.deadtext = " You closed the back king. Archer hit king with arrow in hearth, then he kill you! You failed quest!";}
 			Lose losewin = new Lose();
 			losewin.Show();
 			this.Close();
@@ -150,8 +150,8 @@ namespace JalneRio
 			Information.health = Information.health-50;
 			chosebut9.Visible = true;
 			chosebut10.Visible = true;
-			if (Information.language==0){msg.Text = "Вы закрыли короля спиной. Стрела попала Вам в плече и Вы истекаете кровью. Сзади ещё один лучник стреляет в короля! Что делать?"; msg2.Text = "Вас ранено ( Ваше здоровье: " + Information.health + "/" + Information.maxhealth + " )";}
-			if (Information.language==1){msg.Text = " ou closed the king back. The arrow hit you in the shoulder and you bleed . Behind another archer shoots at the King!"; msg2.Text = "You injured(use player statistics) ( Your Health: " + Information.health + "/" + Information.maxhealth + " )";}
+			if (Information.language==Language.Russian){msg.Text = "Вы закрыли короля спиной. Стрела попала Вам в плече и Вы истекаете кровью. Сзади ещё один лучник стреляет в короля! Что делать?"; msg2.Text = "Вас ранено ( Ваше здоровье: " + Information.health + "/" + Information.maxhealth + " )";}
+			if (Information.language==Language.English){msg.Text = " ou closed the king back. The arrow hit you in the shoulder and you bleed . Behind another archer shoots at the King!"; msg2.Text = "You injured(use player statistics) ( Your Health: " + Information.health + "/" + Information.maxhealth + " )";}
 		}
 		
 		void chosebut9_Click(object sender, EventArgs e)
@@ -162,15 +162,15 @@ namespace JalneRio
 			Information.health = Information.health-50;
 			chosebut11.Visible = true;
 			chosebut12.Visible = true;
-			if (Information.language==0){msg.Text = "Вы закрыли спину короля. Стрела попала Вам в грудь. Этот лес опасный. Сзади ещё один лучник целиться в короля."; msg2.Text = "Вас ранено(используйте статистику игрока) ( Ваше здоровье: " + Information.health + "/" + Information.maxhealth + " )";}
-			if (Information.language==1){msg.Text = " You closed the back king and archer hit you with arrow in chest. This forest is dangerous! Behind another archer to aim at a king."; msg2.Text = "You injured(use player statistics) ( Your Health: " + Information.health + "/" + Information.maxhealth + " )";}
+			if (Information.language==Language.Russian){msg.Text = "Вы закрыли спину короля. Стрела попала Вам в грудь. Этот лес опасный. Сзади ещё один лучник целиться в короля."; msg2.Text = "Вас ранено(используйте статистику игрока) ( Ваше здоровье: " + Information.health + "/" + Information.maxhealth + " )";}
+			if (Information.language==Language.English){msg.Text = " You closed the back king and archer hit you with arrow in chest. This forest is dangerous! Behind another archer to aim at a king."; msg2.Text = "You injured(use player statistics) ( Your Health: " + Information.health + "/" + Information.maxhealth + " )";}
 		}
 		
 		void chosebut10_Click(object sender, EventArgs e)
 		{
 			Information.Days2();
-			if (Information.language==0){Warrior.deadtext = "Вы закрыли спиной короля. Лучник попал в легкие королю. Вас убили тоже.";}
-			if (Information.language==1){Warrior.deadtext = " You stand before of the king. The archer hit the lungs to the king. You killed too.";}
+			if (Information.language==Language.Russian){Warrior.deadtext = "Вы закрыли спиной короля. Лучник попал в легкие королю. Вас убили тоже.";}
+			if (Information.language==Language.English){Warrior.deadtext = " You stand before of the king. The archer hit the lungs to the king. You killed too.";}
 			Lose losewin = new Lose();
 			losewin.Show();
 			this.Close();
@@ -185,8 +185,8 @@ namespace JalneRio
 		{
 			if (chosebut7.Visible == true && chosebut8.Visible == true)
 			{
-				if (Information.language==0){Warrior.deadtext = "Вы побежали вперед и стрела попала королю в голову. Вас убили тоже.";}
-				if (Information.language==1){Warrior.deadtext = " You ran forward and arrow hit the King 's head. You killed too.";}
+				if (Information.language==Language.Russian){Warrior.deadtext = "Вы побежали вперед и стрела попала королю в голову. Вас убили тоже.";}
+				if (Information.language==Language.English){Warrior.deadtext = " You ran forward and arrow hit the King 's head. You killed too.";}
 				Lose losewin = new Lose();
 				losewin.Show();
 				this.Close();
@@ -194,8 +194,8 @@ namespace JalneRio
 			
 			if (chosebut9.Visible == true && chosebut10.Visible == true)
 			{
-				if (Information.language==0){Warrior.deadtext = "Вы побежали вперед и стрела попала королю в голову. Вас убили тоже.";}
-				if (Information.language==1){Warrior.deadtext = " You ran forward and arrow hit the King 's head. You killed too.";}
+				if (Information.language==Language.Russian){Warrior.deadtext = "Вы побежали вперед и стрела попала королю в голову. Вас убили тоже.";}
+				if (Information.language==Language.English){Warrior.deadtext = " You ran forward and arrow hit the King 's head. You killed too.";}
 				Lose losewin = new Lose();
 				losewin.Show();
 				this.Close();
@@ -211,16 +211,16 @@ namespace JalneRio
 				chosebut13.Visible = false;
 				gotoheal.Visible = true;
 				gotoznahar.Visible = true;
-				if (Information.language==0){msg.Text = "Вы смогли уйти из леса. Вы пришли в королевство Нортенграда,но Вы истекаете кровью. Вам осталось жить меньше дня.";}
-				if (Information.language==1){msg.Text = " You could get away from the forest. You have come to the kingdom Nortengrada , but you bleed. You only live less than a day.";}
+				if (Information.language==Language.Russian){msg.Text = "Вы смогли уйти из леса. Вы пришли в королевство Нортенграда,но Вы истекаете кровью. Вам осталось жить меньше дня.";}
+				if (Information.language==Language.English){msg.Text = " You could get away from the forest. You have come to the kingdom Nortengrada , but you bleed. You only live less than a day.";}
 			}
 		}
 		
 		void chosebut11_Click(object sender, EventArgs e)
 		{
 			Information.Days2();
-			if (Information.language==0){Warrior.deadtext = "Вы закрыли спину короля.Лучник попал cтрелой Вам в ногу.Вы истекли кровью и умерли!";}
-			if (Information.language==1){Warrior.deadtext = " You closed the back king and archer hit you with arrow in leg. You bled and died !";}
+			if (Information.language==Language.Russian){Warrior.deadtext = "Вы закрыли спину короля.Лучник попал cтрелой Вам в ногу.Вы истекли кровью и умерли!";}
+			if (Information.language==Language.English){Warrior.deadtext = " You closed the back king and archer hit you with arrow in leg. You bled and died !";}
 			Lose losewin = new Lose();
 			losewin.Show();
 			this.Close();
@@ -229,8 +229,8 @@ namespace JalneRio
 		void chosebut12_Click(object sender, EventArgs e)
 		{
 			Information.Days2();
-			if (Information.language==0){Warrior.deadtext = "Вы закрыли спиной короля. Лучник попал в легкие короля, а потом и Вас убил. ";}
-			if (Information.language==1){Warrior.deadtext = " You closed the back of the king. The archer hit the light of the king , and then you killed .";}
+			if (Information.language==Language.Russian){Warrior.deadtext = "Вы закрыли спиной короля. Лучник попал в легкие короля, а потом и Вас убил. ";}
+			if (Information.language==Language.English){Warrior.deadtext = " You closed the back of the king. The archer hit the light of the king , and then you killed .";}
 			Lose losewin = new Lose();
 			losewin.Show();
 			this.Close();
@@ -239,22 +239,22 @@ namespace JalneRio
 		void Gold_Paint(object sender, PaintEventArgs e)
 		{
 			// Rebuilt on each paint, so gold changes made elsewhere show once the label repaints.
-			if (Information.language==0){Gold.Text = "Золото: " + Information.gold;}
-			if (Information.language==1){Gold.Text = "Gold: " + Information.gold;}
+			if (Information.language==Language.Russian){Gold.Text = "Золото: " + Information.gold;}
+			if (Information.language==Language.English){Gold.Text = "Gold: " + Information.gold;}
 		}
 		
 		void gotoheal_Click(object sender, EventArgs e)
 		{
 			Information.Days2();
 			ranenie++;
-			if (Information.language==0){msg.Text = "Вы зашли в дом доктора, но его не было.";}
-			if (Information.language==1){msg.Text = "You went to the doctor's house , but he wasnt here.";}
+			if (Information.language==Language.Russian){msg.Text = "Вы зашли в дом доктора, но его не было.";}
+			if (Information.language==Language.English){msg.Text = "You went to the doctor's house , but he wasnt here.";}
 			// From 0, the fourth doctor visit gives 4 and ends the game. Three visits then
 			// gotoznahar give 5, which gotoznahar itself does not check.
 			if (ranenie>3)
 			{
-				if (Information.language==0){Warrior.deadtext = "Вы истекли кровью и умерли. ";}
-				if (Information.language==1){Warrior.deadtext = "You bled and died.";}
+				if (Information.language==Language.Russian){Warrior.deadtext = "Вы истекли кровью и умерли. ";}
+				if (Information.language==Language.English){Warrior.deadtext = "You bled and died.";}
 				Lose losewin = new Lose();
 				losewin.Show();
 				this.Close();
@@ -271,8 +271,8 @@ namespace JalneRio
 		{
 			Information.Days2();
 			ranenie = ranenie + 2;
-			if (Information.language==0){msg.Text = "Вы зашли к знахарю и он предложил Вам несколько бутыльков.";}
-			if (Information.language==1){msg.Text = "You went to a witch doctor and he offered you a few potions.";}
+			if (Information.language==Language.Russian){msg.Text = "Вы зашли к знахарю и он предложил Вам несколько бутыльков.";}
+			if (Information.language==Language.English){msg.Text = "You went to a witch doctor and he offered you a few potions.";}
 			gotoheal.Visible = false;
 			gotoznahar.Visible = false;
 			greenbutil.Visible = true;
@@ -287,8 +287,8 @@ namespace JalneRio
 			ranenie = ranenie + 2;
 			if (ranenie>3)
 			{
-				if (Information.language==0){Warrior.deadtext = "Вы выпили бутылек и Вам стало хуже. ";}
-				if (Information.language==1){Warrior.deadtext = "You drank potion and feel worse.";}
+				if (Information.language==Language.Russian){Warrior.deadtext = "Вы выпили бутылек и Вам стало хуже. ";}
+				if (Information.language==Language.English){Warrior.deadtext = "You drank potion and feel worse.";}
 				Lose losewin = new Lose();
 				losewin.Show();
 				this.Close();
@@ -300,8 +300,8 @@ namespace JalneRio
 			Information.Days2();
 			greenbutil.Visible = false;
 			bluebutil.Visible = false;
-			if (Information.language==0){msg.Text = "Вы выпили зеленый бутылек и Вам стало лучше.";}
-			if (Information.language==1){msg.Text = "You drank green potion and you feel better.";}
+			if (Information.language==Language.Russian){msg.Text = "Вы выпили зеленый бутылек и Вам стало лучше.";}
+			if (Information.language==Language.English){msg.Text = "You drank green potion and you feel better.";}
 			// Both the wound count and health are reset, so a later pass through this chapter
 			// starts unwounded.
 			ranenie = 0;
@@ -356,7 +356,7 @@ namespace JalneRio
 		/// </summary>
 		void Chapter3_Load(object sender, EventArgs e)
 		{
-			if (Information.language==0)
+			if (Information.language==Language.Russian)
 			{
 				staticbut.Text = "Статистика";
 				mapbut.Text = "Карта";
@@ -385,7 +385,7 @@ namespace JalneRio
 				greenbutil.Text  = "Выпить зеленый бутылек";
 				back.Text = "Вернуться назад в свое королевство";
 			}
-			if (Information.language==1)
+			if (Information.language==Language.English)
 			{
 				staticbut.Text = "Statistics";
 				mapbut.Text = "Map";

@@ -53,11 +53,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.Gold.Text = "Gold: " + Information.gold;
             }
@@ -70,11 +70,11 @@ namespace JalneRio
         /// </summary>
         private void answer1_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Лучник был Вашим врагом и он убил Вас.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = " Archer was your enemy, and he killed you.";
             }
@@ -85,11 +85,11 @@ namespace JalneRio
 
         private void answer2_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Лучник не любил грибы, поэтому решил похоронить их.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = " Archer did not like mushrooms , so I decided to bury them .";
             }
@@ -100,11 +100,11 @@ namespace JalneRio
 
         private void answer4_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Лагерь находиться с другой стороны...";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = "Camp is located on the other side...";
             }
@@ -123,11 +123,11 @@ namespace JalneRio
             answer4.Visible = false;
             waychoose1.Visible = true;
             waychoose2.Visible = true;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "-Ну тогда давай иди в лагерь.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "-Well then, let's go to the camp.";
             }
@@ -135,11 +135,11 @@ namespace JalneRio
 
         private void waychoose1_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Там была война. И Вас убили...";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = "Here was war, they kill you...";
             }
@@ -154,11 +154,11 @@ namespace JalneRio
             waychoose2.Visible = false;
             guardbut.Visible = true;
             lagerbut.Visible = true;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы пошли прямо по лесу. Вы уже выходите из леса и видете, что слева стоит охранник, а справа лагерь.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You went straight through the woods . You already come out of the woods and see what stands guard on the left and the right camp.";
             }
@@ -179,14 +179,14 @@ namespace JalneRio
                 // findbut sits at the same spot as guardbut, so the two must never be visible
                 // together.
                 findbut.Visible = true;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы убили охранника, но он Вас ранил.";
                     // msg2 is set after health changes because its TextChanged handler does the
                     // death check. It reads Information.health at that moment.
                     msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You kill guard, but he injured you.";
                     msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -199,12 +199,12 @@ namespace JalneRio
                 Information.health = Information.health + Information.armor - 100;
                 guardbut.Visible = false;
                 findbut.Visible = true;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы убили охранника, но он Вас тяжело ранил.";
                     msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You kill guard, but he seriously injured you.";
                     msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -212,11 +212,11 @@ namespace JalneRio
             }
             if (Information.damage < 10)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Охранник Вас убил.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = "Guard kill you.";
                 }
@@ -234,11 +234,11 @@ namespace JalneRio
             Inventar.itemchoose = "guardrobe";
             Inventar.takeItem();
             findbut.Visible = false;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы взяли одежду охранника";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = " You took the guard robe";
             }
@@ -257,22 +257,22 @@ namespace JalneRio
                 lagerchoose1.Visible = true;
                 lagerchoose2.Visible = true;
                 lagerchoose3.Visible = true;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы прошли в лагерь. В Лагере был король и два охранника.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = " You have been in the camp. In the camp there was a king and two guards.";
                 }
             }
             else if (Information.guardrobecare == false)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Вас не пустили в лагерь.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = "You are not allowed to enter the camp.";
                 }
@@ -284,11 +284,11 @@ namespace JalneRio
 
         private void lagerchoose1_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Вы напали на их, но они Вас убили.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = " You have attacked them, but they killed you.";
             }
@@ -299,11 +299,11 @@ namespace JalneRio
 
         private void lagerchoose3_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Вы напали на короля, но они Вас убили.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = " You attacked the king, but he kill you.";
             }
@@ -319,11 +319,11 @@ namespace JalneRio
             lagerchoose3.Visible = false;
             killchoose1.Visible = true;
             killchoose2.Visible = true;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Король согласился и отпустил охрану. Что ты хотел?";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = " King agreed and dismissed the guard. What do you want ?";
             }
@@ -334,11 +334,11 @@ namespace JalneRio
             killchoose1.Visible = false;
             killchoose2.Visible = false;
             theend.Visible = true;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Король решил достать оружие. Он повернулся к Вам спиной и Вы его убили...";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = " King decided to get a gun . He turned his back to you and you killed him ...";
             }
@@ -352,12 +352,12 @@ namespace JalneRio
             killchoose1.Visible = false;
             killchoose2.Visible = false;
             theend.Visible = true;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы убили короля, но он Вас тяжело ранил.";
                 msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You kill king, but he seriously injured you.";
                 msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -372,11 +372,11 @@ namespace JalneRio
         {
             if (Information.health < 1)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Вы умерли...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = "You die...";
                 }
@@ -392,21 +392,21 @@ namespace JalneRio
         /// </summary>
         private void healbut_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "У Вас нету бутыльков здоровья";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You dont have heal potion";
             }
             if (Information.healbut > 0)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы полностю здоровы.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You are completely healthy.";
                 }
@@ -419,12 +419,12 @@ namespace JalneRio
                     // A potion heals 100 and is then capped. For example, health 60 of 100 becomes
                     // 160 and is cut back to 100.
                     Information.health += 100;
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы выпили бутылек здоровья.";
                         msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                     }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You drank heal potion";
                         msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -435,12 +435,12 @@ namespace JalneRio
                     if (Information.health > Information.maxhealth)
                     {
                         Information.health = Information.maxhealth;
-                        if (Information.language == 0)
+                        if (Information.language == Language.Russian)
                         {
                             msg.Text = "Вы выпили бутылек здоровья.";
                             msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                         }
-                        if (Information.language == 1)
+                        if (Information.language == Language.English)
                         {
                             msg.Text = "You drank heal potion";
                             msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -468,7 +468,7 @@ namespace JalneRio
         /// </summary>
         private void Chapter6Mis_Load(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = "Карта";
@@ -490,7 +490,7 @@ namespace JalneRio
                 findbut.Text = "Обыскать труп";
                 lagerbut.Text = "Идти в лагерь";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = "Map";

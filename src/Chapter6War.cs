@@ -81,7 +81,7 @@ namespace JalneRio
             second = 0;
             timer1.Enabled = true;
             //выбрали русский
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 //кнопки, список действий
                 static1.Text = "Статистика";
@@ -109,7 +109,7 @@ namespace JalneRio
                 healbut.Text = "Выпить бутылек";                
             }
             //английский
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 //кнопки, список действий
                 static1.Text = "Statistics";
@@ -152,12 +152,12 @@ namespace JalneRio
                 // So the fifth tick after a reset (second = 5) kills the hero if enemyone is still
                 // below 2. Once enemyone reaches 2, this check never fires, so in each fight only
                 // the opening clicks are timed.
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Враг срубил Вам голову.";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = "Enemy cut down your head.";
                 }
@@ -193,12 +193,12 @@ namespace JalneRio
                 //свободная атака
                 freeatack = true;
 
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы блокировали удар врага. Враг снова нанесет удар...";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You block the atack of the enemy. The enemy will strike again ...";
                 }
@@ -219,13 +219,13 @@ namespace JalneRio
         private void healbut_Click(object sender, EventArgs e)
         {
             //русский
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "У Вас нету бутыльков здоровья";
             }
 
             //английский
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You havent heal potion.";
             }
@@ -235,12 +235,12 @@ namespace JalneRio
             if (Information.healbut > 0)
             {
 
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы полностю здоровы.";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text =" You are completely healthy .";
                 }
@@ -253,13 +253,13 @@ namespace JalneRio
                     // figure reaches msg2 first and runs the death check with it.
                     Information.health += 100;
 
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы выпили бутылек здоровья.";
                         msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                     }
 
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You drank heal potion.";
                         msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -270,13 +270,13 @@ namespace JalneRio
                     if (Information.health > Information.maxhealth)
                     {
                         Information.health = Information.maxhealth;
-                        if (Information.language == 0)
+                        if (Information.language == Language.Russian)
                         {
                             msg.Text = "Вы выпили бутылек здоровья.";
                             msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                         }
 
-                        if (Information.language == 1)
+                        if (Information.language == Language.English)
                         {
                             msg.Text = "You drank heal potion.";
                             msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -313,7 +313,7 @@ namespace JalneRio
                     Information.health = Information.health + Information.armor-50;
 
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы ранили друг друга.";
 
@@ -326,7 +326,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You injured each other.";
 
@@ -364,7 +364,7 @@ namespace JalneRio
                     timer1.Start();
 
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы рубанули врага.";
                         //инфо про наше здоровье
@@ -372,7 +372,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You atack enemy.";
                         //инфо про наше здоровье
@@ -423,7 +423,7 @@ namespace JalneRio
 
                     
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы ранили друг друга.";
                         //инфо про наше здоровье
@@ -431,7 +431,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You atack each other.";
                         //инфо про наше здоровье
@@ -459,7 +459,7 @@ namespace JalneRio
 
 
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы ранили друг друга.";
                         //инфо про наше здоровье
@@ -467,7 +467,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You atack each other.";
                         //инфо про наше здоровье
@@ -497,14 +497,14 @@ namespace JalneRio
                 nextbut.Visible = true;
 
                 //текст действия
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы убили врага.";
                     //инфо про наше здоровье
                     msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You kill enemy.";
                     //инфо про наше здоровье
@@ -530,12 +530,12 @@ namespace JalneRio
                 timer1.Stop();
 
                 //если нажимает на обыскать 
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Вы наклонились к трупу. Лучник застрелил Вас.";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = " You bent over to the corpse . The archer to shoot you .";
                 }
@@ -576,13 +576,13 @@ namespace JalneRio
             block.Visible = true;
 
             //текст действия
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы пошли вперед. Перед Вами враг стоит спиной к Вам...";
 
             }
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text =" You go forward. Before your enemy's back to you ...";
             }
@@ -617,13 +617,13 @@ namespace JalneRio
                 gonext.Visible = true;
 
                 //текст
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы убили врага ударом в спину.";
                 }
 
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = " You killed the enemy with backstab.";
                 }
@@ -651,14 +651,14 @@ namespace JalneRio
                 gonext.Visible = true;
 
                 //текст
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы убили врага, но он успел ударить Вас топором.";
                     msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                 }
 
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You kill enemy, but he injured you.";
                     msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -691,12 +691,12 @@ namespace JalneRio
                 second = 0;
 
                 //смерть, текст
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Вы истекли кровью...";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = " You bled ...";
                 }
@@ -726,13 +726,13 @@ namespace JalneRio
             second = 0;
 
             //текст
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы идете вперед за армией. Вдруг на Вас напали двое.";
             }
 
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You go along for the army. Suddenly you are attacked by two .";
             }
@@ -778,7 +778,7 @@ namespace JalneRio
                     freeatack = false;
 
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы ранили друг друга.";
 
@@ -788,7 +788,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You injured each other.";
 
@@ -823,7 +823,7 @@ namespace JalneRio
                     freeatack = false;
 
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы рубанули врага.";
                                                 
@@ -832,7 +832,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You atack enemy.";
 
@@ -879,7 +879,7 @@ namespace JalneRio
 
 
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы ранили друг друга.";
                         //инфо про наше здоровье
@@ -887,7 +887,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You atack each other.";
 
@@ -912,7 +912,7 @@ namespace JalneRio
 
 
                     //русский
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         msg.Text = "Вы ранили друг друга.";
                         //инфо про наше здоровье
@@ -920,7 +920,7 @@ namespace JalneRio
                     }
 
                     //английский
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         msg.Text = "You atack each other.";
 
@@ -953,14 +953,14 @@ namespace JalneRio
                 msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
 
                 //текст действия
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы убили двух врагов.";
                     //инфо про наше здоровье
                     msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You kill two enemys.";
                     //инфо про наше здоровье
@@ -1004,14 +1004,14 @@ namespace JalneRio
                 msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
 
                 //русский
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы блокировали удар одного врага. Но второй Вас ранил немного.";
                     msg2.Text = "Ваше здоровье: " + Information.health + "/" + Information.maxhealth;
                 }
 
                 //английский
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You block atack, but they injured you.";
                     msg2.Text = "Your health: " + Information.health + "/" + Information.maxhealth;
@@ -1031,14 +1031,14 @@ namespace JalneRio
             theend.Visible = true;
 
             //русский
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Лучник выстрелил в Вас, но промазал и его убили. Мы одолели врага! Победа!";
             }
 
 
             //английский
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "Archer shoot in you, but you kill him. We won! Victory!";
             }
@@ -1052,12 +1052,12 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -1070,12 +1070,12 @@ namespace JalneRio
         /// </summary>
         private void Gold_TextChanged(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }

@@ -80,11 +80,11 @@ namespace JalneRio
         {
             // Language 0 is Russian and 1 is English; any other value leaves the designer text
             // unchanged.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -97,11 +97,11 @@ namespace JalneRio
             // The timer keeps running after the shot; resetting to 0 gives the player a fresh
             // four-tick window to pick running or reloading.
             seconds = 0;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы выстрелили королю прямо в голову. Стрела прошла насквозь... Но вдруг король засмеялся!";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = " You shot King in the head . The arrow went through ... But suddenly the king laughed !";
             }
@@ -125,11 +125,11 @@ namespace JalneRio
                 }
                 seconds = 0;
                 timer1.Enabled = false;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Король Вас убил.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = "King kill you.";
                 }
@@ -145,7 +145,7 @@ namespace JalneRio
             timer1.Enabled = true;
             timer1.Start();
             //language
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = "Карта";
@@ -160,7 +160,7 @@ namespace JalneRio
                 choose1.Text = "Убегать подальше";
                 endgame.Text = "Закончить историю...";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = "Map";
@@ -192,11 +192,11 @@ namespace JalneRio
                 timer1.Stop();
                 seconds = 0;
                 timer1.Enabled = false;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы попытались сбежать. Но король оказался королем смерти, темной силы. Он кинул в Вас койло!  Хо-хо-хо!Хо-хо-хо! Никому не убить короля!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = " You tried to run away . But the king turned the king 's death , the dark forces . He threw at you Coyle ! Ho Ho Ho ! Ho Ho Ho ! No one to kill the king !";
                 }
@@ -209,11 +209,11 @@ namespace JalneRio
                 timer1.Stop();
                 seconds = 0;
                 timer1.Enabled = false;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы смогли сбежать!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "Are you able to escape!";
                 }
@@ -230,11 +230,11 @@ namespace JalneRio
             laught.Stop();
             seconds = 0;
             timer1.Enabled = false;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Пока Вы перезаряжались, король Вас убил...";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = "While you reload, you was killed by the king ...";
             }

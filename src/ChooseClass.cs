@@ -183,11 +183,11 @@ namespace JalneRio
 		/// </summary>
 		private void warchoose_Click(object sender, EventArgs e)
 		{
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				Information.clas = "Warrior";
 			}
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				Information.clas = "Воин";
 			}
@@ -220,7 +220,7 @@ namespace JalneRio
 
 		private void magechoose_Click(object sender, EventArgs e)
 		{
-			Information.clas = Information.language == 1 ? "Mage" : "Маг";
+			Information.clas = Information.language == Language.English ? "Mage" : "Маг";
 			Form1.menusound.Stop();
 			Unclehome twin = new Unclehome();
 			twin.Show();
@@ -232,7 +232,7 @@ namespace JalneRio
 		/// </summary>
 		private void ChooseClass_Load(object sender, EventArgs e)
 		{
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				label1.Text = "Choose your way";
 				label3.Text = "Write your name and choose game class.";
@@ -243,7 +243,7 @@ namespace JalneRio
 				magechoose.Text = "Mage";
 				exit1.Text = "Back";
 			}
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				label1.Text = "Выбор пути";
 				label3.Text = "Напишите свое имя и выберете игровой клас.";

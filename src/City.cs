@@ -82,33 +82,33 @@ namespace JalneRio
 				Information.worldaction = Rnd.Next(2)+1;
 
 				DayTime.Image = Properties.Resources.Morning;
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 					daytext.Text = "Утро";
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 						daytext.Text = "Morning";
 				}
 			if (Information.partday > 2 && Information.partday < 5)
 			{
 				DayTime.Image = Properties.Resources.Day;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					daytext.Text = "День";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					daytext.Text = "Day";
 			}
 			if (Information.partday > 4 && Information.partday < 7)
 			{
 				DayTime.Image = Properties.Resources.Evening;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					daytext.Text = "Вечер";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					daytext.Text = "Evening";
 			}
 			if (Information.partday > 6)
 			{
 				DayTime.Image = Properties.Resources.Night;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					daytext.Text = "Ночь";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					daytext.Text = "Night";
 			}
 
@@ -140,9 +140,9 @@ namespace JalneRio
 			//Мост, маг, чапт2, глава 4, мэгИпаладин
 			if (Information.magequest1  == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Мост сломан...";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Bridge is brocken...";
 			}
 
@@ -185,17 +185,17 @@ namespace JalneRio
 			
 			//Если влетели
 			
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Мне нечего здесь делать."; 
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "I have nothing to do here.";
 
 			//Ростовщик
 			if (Information.magequest1  == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Ростовщика нету...";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Moneylender isnt here...";
 			}
 			
@@ -206,14 +206,14 @@ namespace JalneRio
 				Information.warriorqueststart = false;
 				Information.rostavshikquest1 = true;
 				Information.score = Information.score + 50 ;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					//Текст
 					msg.Text = "- Здравствуйте!     -Молодой человек, мне нужен помощник."
 						+ "   - Я как раз ищу работу.";
 					msg2.Text = "(Получено новое задание!)";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					//Текст
 					msg.Text = "- Hello!     - Hey young man, I need an assistant."
@@ -225,12 +225,12 @@ namespace JalneRio
 			//ростовщик_задание 1__принёс воду
 			if (Information.rostavshikquest1 == true && Information.water > 0)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "-Спасибо за воду! У меня есть ещё одно задание для тебя!";
 					msg2.Text = "(Получено новое задание и 20 монет.)";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "-Thanks for watter! I have one more quest for you!";
 					msg2.Text = "(Received new quest and earned 20 gold.)";
@@ -249,9 +249,9 @@ namespace JalneRio
 				// The two branches split at exactly 300: 299 fails, 300 pays and ends the chapter.
 				if (Information.gold < 300)
 				{
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 						msg.Text = "-Где мои деньги?! Ты уволен, балбес! Теперь ты мне должен вернуть 300 монет!";
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 						msg.Text = "-Where's my money ?! You're fired , bonehead! Now you owe me back 300 gold!";
 					Information.rostavrespect = false;
 					// The guard only checks that score is positive, so a score of 50 ends at -50.
@@ -262,9 +262,9 @@ namespace JalneRio
 				}
 				if (Information.gold > 299)
 					{
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 						msg.Text = "-Спасибо! Хорошая работа " + Information.name + "!";
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 						msg.Text = "-Thanks! Good job " + Information.name + "!";
 					Information.rostavrespect = true;
 					Information.gold = Information.gold -300;
@@ -287,17 +287,17 @@ namespace JalneRio
 				//Выдача кредита
 				if (Information.podstava == true && Information.credit == true)
 				{
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 						msg.Text = "-Готов вернуть долг," + Information.name + "?";
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 						msg.Text = "-Ready to back debt," + Information.name + "?";
 				}
 				
 				if (Information.podstava == true)
 				{
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 						msg.Text = "- Хотите взять деньги в кредит?";
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 						msg.Text = "- Want to get money on credit?";
 
 					// The amount field and its button appear only while podstava is set.
@@ -317,7 +317,7 @@ namespace JalneRio
 			takemoney.Visible = false;
 			creditmoney.Visible = false;
 			
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				//Всякое, матаем по минимуму.
 				staticbut.Text = "Статистика";
@@ -349,7 +349,7 @@ namespace JalneRio
 			}
 
 
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				//Всякое, матаем по минимуму.
 				staticbut.Text = "Statistics";
@@ -384,9 +384,9 @@ namespace JalneRio
 			//НПЦ
 			if (Information.magequest1 == true && Information.zombievegetable != true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					Warrior.deadtext = "Вы зашли в город и Вас убили зомби...";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					Warrior.deadtext = "You enter to the city and zombie kill you...";
 				Lose Wlose = new Lose();
 				Wlose.Show();
@@ -398,18 +398,18 @@ namespace JalneRio
 
 			if (Information.pohishenie == true) 
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					johnbut.Text = "Расспросить о после";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					johnbut.Text = "Ask about ambassador";
 				johnbut.Visible = true;
 			}
 
 			if (Information.moneyonhome  == true || Information.magequest1 == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					johnbut.Text = "Поговорить с людьми";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					johnbut.Text = "Talk with people";
 				johnbut.Visible = true;
 			}
@@ -421,9 +421,9 @@ namespace JalneRio
 
 			if (Information.moneyonhome == true) 
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					johnbut.Text = "Поговорить с людьми";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					johnbut.Text = "Talk with people";
 
 				johnbut.Visible = true;
@@ -437,9 +437,9 @@ namespace JalneRio
 			
 			if (Information.magequest1 == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Магазин закрыт.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Shop is closed.";
 			}
 			//Проверка на кредит
@@ -463,9 +463,9 @@ namespace JalneRio
 			//Если влетели
 			if (Information.rostavshikquest1 == true && Information.gold < 10)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "У вас нету денег, чтобы купить воду.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "You havent money for water.";
 			}
 
@@ -475,9 +475,9 @@ namespace JalneRio
 			if (Information.pohishenie == true)
 			{
 				
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 						msg.Text = "Что вы хотите купить?";
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 						msg.Text = " What do you want to buy?";
 					waterbuy.Visible = true;
 					monkbuy.Visible = true;
@@ -488,9 +488,9 @@ namespace JalneRio
 			//Глава 7 задание 1
 			if (Information.readytowar == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "-Не хотите приобрести оружие?";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "-Do you want to buy a gun?";
 
 				armorbuy.Visible = true;
@@ -539,25 +539,25 @@ namespace JalneRio
 
 			if (Information.pohishenie == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "В городе посла никто не видел.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Nobody seen ambassador in the city.";
 			}
 			if (Information.pohishenie == false && Information.moneyonhome == false)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Поищите Джона в поселке или в таверне.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Search John in village or tavern.";
 			}
 			
 			//Часть глава 4.
 			if (Information.moneyonhome == true && onetimequest == true && Information.vorquest == false)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Вы поговорили с людьми. Джек предложил Вам дело, за которое он хорошо заплатит. Он торговец и ему нужно, чтобы Вы украли для него товар из фермы.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "You talk with peoples. Jack offered you the cause for which he would pay well. He was a merchant and he needs you to stolen goods for him from farm.";
 				chapter4agree.Visible = true;
 			
@@ -570,9 +570,9 @@ namespace JalneRio
 				onetimequest = false;
 				Information.robetovar = false;
 				Information.vorquest = false;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Вы отдали Джеку товар и получили вознаграждение за него.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "You gave Jack the goods and got rewarded for it.";
 				Information.gold = Information.gold + 500;
 				Information.intelekt++;
@@ -580,9 +580,9 @@ namespace JalneRio
 
 			if (Information.moneyonhome == true && Information.relikvquest == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Люди говорят, что колец много и врядли они могут помочь Вам.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "People says there are a lot of rings and they cant help you.";
 
 			}
@@ -592,10 +592,10 @@ namespace JalneRio
 		{
 			if (Information.gold < 200)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "У Вас не хватает денег, чтобы купить накидку монаха.";
 
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Not enough money to buy monk robe.";
 
 			}
@@ -605,12 +605,12 @@ namespace JalneRio
 			{
 				Inventar.itemchoose = "monkrobe";
 				Information.gold = Information.gold -200;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Вы купили накидку монаха.";
 					Gold.Text = "Золото: " + Information.gold;
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "You bought monk robe.";
 					Gold.Text = "Gold: " + Information.gold;
@@ -625,11 +625,11 @@ namespace JalneRio
 		{
 			if (Information.gold < 40)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "У Вас не хватает денег, чтобы купить воду.";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "Not enough money to buy water.";
 				}
@@ -641,12 +641,12 @@ namespace JalneRio
 			if (Information.gold > 39)
 			{
 				Information.gold -= 40;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Вы купили флягу воды.";
 					Gold.Text = "Золото: " + Information.gold;
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "You bought water.";
 					Gold.Text = "Gold: " + Information.gold;
@@ -660,9 +660,9 @@ namespace JalneRio
 		{
 			if (Information.gold < 400)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "У Вас не хватает денег на железную броню.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Not enough money to buy iron armor.";
 
 			}
@@ -674,12 +674,12 @@ namespace JalneRio
 				Inventar.itemchoose = "armorchest";
 				Information.armorchest = (Information.armorchest + 1);
 				Inventar.takeItem();
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Вы купили железную броню.";
 					Gold.Text = "Золото: " + Information.gold;
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "You bought iron armor.";
 					Gold.Text = "Gold: " + Information.gold;
@@ -709,9 +709,9 @@ namespace JalneRio
 			//Замок, маг, чать2
 			if (Information.magequest1 == true && Information.magequest1check2 != true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					Warrior.deadtext = "Вы зашли в замок. Маг убил Вас...";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					Warrior.deadtext = "You enter in the castle. Mage kill you...";
 				Lose Wlose = new Lose();
 				Wlose.Show();
@@ -777,9 +777,9 @@ namespace JalneRio
 		/// </summary>
 		private void chapter4agree_Click(object sender, System.EventArgs e)
 		{
-            	if (Information.language == 0)
+            	if (Information.language == Language.Russian)
 					Warrior.deadtext = "Вы зашли в замок. Маг убил Вас...";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					Warrior.deadtext = "You enter in the castle. Mage kill you...";
 				Information.vorquest = true; //quest start
 
@@ -794,9 +794,9 @@ namespace JalneRio
 			if (Information.gold > 999)
 				{
 				Information.gold -= 1000;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					Gold.Text = "Золото: " + Information.gold;
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					Gold.Text = "Gold: " + Information.gold;
 
 				WarriorPart5 house = new WarriorPart5();
@@ -805,9 +805,9 @@ namespace JalneRio
 				}
 			else
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Вам нужны 1000 крон, чтобы купить дом.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "You need 1000 gold to buy house.";
 			}
 			}
@@ -816,21 +816,21 @@ namespace JalneRio
 		{
 			if (Information.gold < 200)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "У Вас не хватает денег на мечь рыцаря.";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "Not enough money for buy sword of knight.";
 			}
 
 			if (Information.gold > 199)
 			{
 				Information.gold -= 200;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Вы купили мечь рыцаря.";
 					Gold.Text = "Золото: " + Information.gold;
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "You bought sword of knight.";
 					Gold.Text = "Gold: " + Information.gold;
@@ -848,9 +848,9 @@ namespace JalneRio
 		/// </summary>
 		private void Gold_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 					Gold.Text = "Золото: " + Information.gold;
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					Gold.Text = "Gold: " + Information.gold;
 		}
 
@@ -860,9 +860,9 @@ namespace JalneRio
 		/// </summary>
 		private void Gold_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 				Gold.Text = "Золото: " + Information.gold;
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					Gold.Text = "Gold: " + Information.gold;
 		}
 
@@ -878,17 +878,17 @@ namespace JalneRio
 				Information.creditgold = amount;
 				Information.gold += Information.creditgold;
 				
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					Gold.Text = "Золото: " + Information.gold;
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					Gold.Text = "Gold: " + Information.gold;
 				// Only a positive amount starts the term: day goes to 0 and the deadline to 7,
 				// e.g. borrowing 150 adds 150 gold now and is lost on day 7.
 				if (Information.creditgold > 0)
 				{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Я взял в кредит деньги. Через неделю я должен вернуть " + Information.creditgold + " золотых.";
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 						msg.Text = "I took a loan of money. A week later I had to return " + Information.creditgold + " золотых.";
 				Information.credit = true;
 				Information.creditdays = 7;
@@ -897,9 +897,9 @@ namespace JalneRio
 			}
 			else 
 				{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 					msg.Text = "Вы ещё не вернули прошлый долг!";
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 					msg.Text = "You have not yet returned last debt!";
 			}
 		}
@@ -922,9 +922,9 @@ namespace JalneRio
 			// Resets day so the equality check against creditdays cannot trigger again on another
 			// screen.
 			Information.day = 0;
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 				Warrior.deadtext = "Вы не вернули деньги! Вас нашли и убили!";
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 				Warrior.deadtext = "You dont back money! They find you and kill you!";
 			Lose Wlose = new Lose();
 			Wlose.Show();

@@ -32,11 +32,11 @@ namespace JalneRio
                 int rand = rnd.Next(2);
                 Information.worldaction = rand+1;
                 DayTime.Image = JalneRio.Properties.Resources.Morning;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Утро";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Morning";
                 }
@@ -45,11 +45,11 @@ namespace JalneRio
             if (Information.partday > 2 && Information.partday < 5)
             {
                 DayTime.Image = JalneRio.Properties.Resources.Day;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "День";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Day";
                 }
@@ -57,11 +57,11 @@ namespace JalneRio
             if (Information.partday > 4 && Information.partday < 7)
             {
                 DayTime.Image = JalneRio.Properties.Resources.Evening;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Вечер";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Evening";
                 }
@@ -69,11 +69,11 @@ namespace JalneRio
             if (Information.partday > 6)
             {
                 DayTime.Image = JalneRio.Properties.Resources.Night;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Ночь";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Night";
                 }
@@ -102,7 +102,7 @@ namespace JalneRio
             // These buttons appear only when a matching flag set below shows them.
             ringrobe.Visible = false ;
             joinband.Visible = false;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 staticbut.Text = "Статистика";
                 mapbut.Text = "Карта";
@@ -119,7 +119,7 @@ namespace JalneRio
                 ringrobe.Text = "Забрать кольцо";
                 helpmage.Text = "Помочь ему";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 staticbut.Text = "Statistics";
                 mapbut.Text = "Map";
@@ -150,13 +150,13 @@ namespace JalneRio
                 text.Text = "Я рассказал банде о своем плане." +
                     " Стив предлагает купить арбалет, который убьет короля одним выстрелом." +
                     " Купить этот арбалет можно у реки ночью.";
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Я рассказал банде о своем плане." +
                         " Стив предлагает купить арбалет, который убьет короля одним выстрелом." +
                         " Купить этот арбалет можно у реки ночью.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "I told the gang about his plan ." +
                         " Steve offers to buy the crossbow, which will kill the king with one arrow." +
@@ -165,11 +165,11 @@ namespace JalneRio
             }
             if ((Information.moneyonhome == true) && (Information.relikvquest == true))
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "У Бандитов вы увидели золотое кольцо.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "Bandits have gold ring.";
                 }
@@ -178,22 +178,22 @@ namespace JalneRio
             if (Information.readytowar == true)
             {
                 joinband.Visible = true;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Местная банда предложила Вам присоедениться к ним.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "Local gang offers you join to they.";
                 }
             }
             if (Information.magequest1 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Из-за тумана ничего не видно...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "There are fog, I cant see anything.";
                 }
@@ -203,14 +203,14 @@ namespace JalneRio
             // check.
             if ((Information.magequest2 == true) && (Information.magehelp == true))
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Маг прячеться в лесу от инквизиции.";
                     // joinband is reused here as the refuse button. joinband_Click tells the two
                     // uses apart by magequest2.
                     joinband.Text = "Не помогать ему";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = " Mage hiding in the woods from the Inquisition.";
                     joinband.Text = "Dont help him";
@@ -225,11 +225,11 @@ namespace JalneRio
             }
             else if ((Information.worldaction == 2) && (Information.pohishenie == false) && (Information.moneyonhome == false) && (Information.readytowar == false) && (Information.podstava == false) && (Information.magequest1 == false) && (Information.magequest2 == false))
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Бандиты в лесу убили Вас.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = "Bandits kill you in the forest.";
                 } 
@@ -269,11 +269,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -307,11 +307,11 @@ namespace JalneRio
         {
             if (Information.magequest1 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "В лесу туман и никого не видно...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "There are fog, I cant see anything.";
                 }
@@ -323,11 +323,11 @@ namespace JalneRio
             }
             if (Information.pohishenie == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "В лесу посла нету.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "Ambassador no here.";
                 }
@@ -369,11 +369,11 @@ namespace JalneRio
         private void ringrobe_Click(object sender, EventArgs e)
         {
             ringrobe.Visible = false;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Warrior.deadtext = "Бандиты не отдали Вам кольцо и убили Вас.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Warrior.deadtext = "Bandits kill you, you havent ring.";
             }
@@ -388,11 +388,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_TextChanged(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -407,7 +407,7 @@ namespace JalneRio
         {
             if (Information.magequest2 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = " Мага забрала инквизиция.";
                     helpmage.Visible = false;
@@ -415,7 +415,7 @@ namespace JalneRio
                     gotovillage.Visible = true;
                     gototavern.Visible = true;
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = " Magician took the Inquisition.";
                     helpmage.Visible = false;
@@ -439,7 +439,7 @@ namespace JalneRio
         /// </summary>
         private void helpmage_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 text.Text = "Вы помогли магу, сказав священникам, что тот побежал в посёлок... Маг был благодарен Вам и научил Вас заклинанию 'Огненный шар'.";
                 Information.fireball = true;
@@ -448,7 +448,7 @@ namespace JalneRio
                 gotovillage.Visible = true;
                 gototavern.Visible = true;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 text.Text = " You have helped the magician , the priest said that he ran into the village ... The magician was grateful to you , and taught you to spell ' Fireball '.";
                 Information.fireball = true;

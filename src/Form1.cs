@@ -75,14 +75,14 @@ namespace JalneRio
 
         private void SetTexts()
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 newgame.Text = "Новая игра";
                 continuegame.Text = "Продолжить";
                 exit.Text = "Выход";
                 this.Text = "Mysterious Kingdom. Меню";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 newgame.Text = "New game";
                 continuegame.Text = "Continue";

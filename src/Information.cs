@@ -90,7 +90,7 @@ namespace JalneRio
         public static bool credit = false;
         public static int creditdays = 56;
 
-        public static int language = 0;
+        public static int language = Language.Russian;
 
 
         /// <summary>

@@ -51,11 +51,11 @@ namespace JalneRio
             // The Russian text is written first, so a language value other than 0 or 1 still shows
             // a description. The handlers without this line leave the previous text in that case.
             aboutitem.Text = "Короткий меч. Наносит неплохой урон.";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Короткий меч. Наносит неплохой урон.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Short sword. Not bad damage.";
             }
@@ -64,11 +64,11 @@ namespace JalneRio
         private void water_Click(object sender, EventArgs e)
         {
             itemchoose = "water";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Фляга с водой.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Water...";
             }
@@ -77,11 +77,11 @@ namespace JalneRio
         private void monkrob_Click(object sender, EventArgs e)
         {
             itemchoose = "monkrobe";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Плащ монаха.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Cloak monk.";
             }
@@ -90,11 +90,11 @@ namespace JalneRio
         private void armorchest_Click(object sender, EventArgs e)
         {
             itemchoose = "armorchest";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Железный нагрудник. Хорошая защита.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Iron Chest. Good Protection.";
             }
@@ -104,11 +104,11 @@ namespace JalneRio
         {
             itemchoose = "longsword";
             aboutitem.Text = "Меч рыцаря. Наносит превосходный урон.";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Меч рыцаря. Наносит превосходный урон.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Sword of the knight. Great damage...";
             }
@@ -117,12 +117,12 @@ namespace JalneRio
         private void healbut_Click(object sender, EventArgs e)
         {
             itemchoose = "healbut";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 // Shows the current potion count, which trash_MouseClick lowers on each drop.
                 aboutitem.Text = "Бутыль здоровья. Количество: " + Information.healbut;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Healing potion. Amount: " + Information.healbut;
             }
@@ -131,11 +131,11 @@ namespace JalneRio
         private void guardrobe_Click(object sender, EventArgs e)
         {
             itemchoose = "guardrobe";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Легкая броня охранника. Слабая защита.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Guard Robe. Bad Protection.";
             }
@@ -144,11 +144,11 @@ namespace JalneRio
         private void crossbow_Click(object sender, EventArgs e)
         {
             itemchoose = "crossbow";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Арбалет.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Crossbow.";
             }
@@ -157,11 +157,11 @@ namespace JalneRio
         private void evilring_Click(object sender, EventArgs e)
         {
             itemchoose = "evilring";
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 aboutitem.Text = "Кольцо ведьмы.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 aboutitem.Text = "Ring witch.";
             }
@@ -510,7 +510,7 @@ namespace JalneRio
         /// </summary>
         private void Inventar_Load(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 pers.Text = "Игрок:";
                 label2.Text = "Рюкзак";
@@ -519,7 +519,7 @@ namespace JalneRio
                 helptext.Text = "Для выбора предмета - ЛКМ Для перемещения - ПКМ";
                 this.Text = "Инвентарь";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 pers.Text = "Player:";
                 label2.Text = "Backpack";

@@ -65,7 +65,7 @@ namespace JalneRio
             timer1.Interval = 1000;
             seconds = 0;
             timer1.Enabled = true;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = "Карта";
@@ -80,7 +80,7 @@ namespace JalneRio
                 Chapter5.Text = "Тюрьма";
                 gonext.Text = "Выйти из тюрьмы";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = "Map";
@@ -110,8 +110,8 @@ namespace JalneRio
                 // stays.
                 timer1.Enabled = false;
                 gonext.Visible = true;
-                if (Information.language == 0) { msg.Text = "Вы свободны!"; }
-                if (Information.language == 1) { msg.Text = "You are free!"; }
+                if (Information.language == Language.Russian) { msg.Text = "Вы свободны!"; }
+                if (Information.language == Language.English) { msg.Text = "You are free!"; }
             }
             // partday bands: below 3 is morning, 3-4 day, 5-6 evening, 7 and above night.
             if (Information.partday < 3)
@@ -121,26 +121,26 @@ namespace JalneRio
                 // ticks.
                 Information.worldaction = Temp.Next(2) + 1;
                 DayTime.Image = Properties.Resources.Morning;
-                if (Information.language == 0) { daytext.Text = "Утро"; }
-                if (Information.language == 1) { daytext.Text = "Morning"; }
+                if (Information.language == Language.Russian) { daytext.Text = "Утро"; }
+                if (Information.language == Language.English) { daytext.Text = "Morning"; }
             }
             if ((Information.partday > 2) && (Information.partday < 5))
             {
                 DayTime.Image = Properties.Resources.Day;
-                if (Information.language == 0) { daytext.Text = "День"; }
-                if (Information.language == 1) { daytext.Text = "Day"; }
+                if (Information.language == Language.Russian) { daytext.Text = "День"; }
+                if (Information.language == Language.English) { daytext.Text = "Day"; }
             }
             if ((Information.partday > 4) && (Information.partday < 7))
             {
                 DayTime.Image = Properties.Resources.Evening;
-                if (Information.language == 0) { daytext.Text = "Вечер"; }
-                if (Information.language == 1) { daytext.Text = "Evening"; }
+                if (Information.language == Language.Russian) { daytext.Text = "Вечер"; }
+                if (Information.language == Language.English) { daytext.Text = "Evening"; }
             }
             if (Information.partday > 6)
             {
                 DayTime.Image = Properties.Resources.Night;
-                if (Information.language == 0) { daytext.Text = "Ночь"; }
-                if (Information.language == 1) { daytext.Text = "Night"; }
+                if (Information.language == Language.Russian) { daytext.Text = "Ночь"; }
+                if (Information.language == Language.English) { daytext.Text = "Night"; }
             }
             // Called after the picture is chosen, so this tick shows partday as it was before the
             // call.

@@ -53,13 +53,13 @@ namespace JalneRio
 
         private void Lose_Load(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.Text = "Mysterious Kingdom. Поражение";
                 Dead.Text = "Вы умерли!";
                 button1.Text = "Вернуться в меню";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.Text = "Mysterious Kingdom. Defeat";
                 Dead.Text = "You died!";

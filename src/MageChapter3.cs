@@ -63,7 +63,7 @@ namespace JalneRio
         /// </summary>
         private void MageChapter3_Load(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = " Карта";
@@ -75,7 +75,7 @@ namespace JalneRio
 
                 skip.Text = "Продолжить";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = " Map";

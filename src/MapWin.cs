@@ -217,7 +217,7 @@ namespace JalneRio
         private void MapWin_Load(object sender, EventArgs e)
         {
             // Any value other than 0 or 1 keeps the Russian texts set in InitializeComponent.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.text1.Text = "Поселок";
                 this.text2.Text = "Дорога";
@@ -230,7 +230,7 @@ namespace JalneRio
                 this.text9.Text = "Таверна";
                 this.Text = "Карта";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.text1.Text = "Village";
                 this.text2.Text = "Road";

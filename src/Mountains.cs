@@ -29,11 +29,11 @@ namespace JalneRio
                 Random RND = new Random();
                 Information.worldaction = RND.Next(2) + 1;
                 DayTime.Image = Properties.Resources.Morning;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Утро";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Morning";
                 }
@@ -42,11 +42,11 @@ namespace JalneRio
             if (Information.partday > 2 && Information.partday < 5)
             {
                 DayTime.Image = Properties.Resources.Day;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "День";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Day";
                 }
@@ -54,11 +54,11 @@ namespace JalneRio
             if (Information.partday > 4 && Information.partday < 7)
             {
                 DayTime.Image = Properties.Resources.Evening;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Вечер";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Evening";
                 }
@@ -66,11 +66,11 @@ namespace JalneRio
             if (Information.partday > 6)
             {
                 DayTime.Image = Properties.Resources.Night;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Ночь";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Night";
                 }
@@ -127,7 +127,7 @@ namespace JalneRio
             agreebut.Visible = false;
             healbuy.Visible = false;
 
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 staticbut.Text = "Статистика";
                 mapbut.Text = "Карта";
@@ -146,7 +146,7 @@ namespace JalneRio
                 healbuy.Text = "Купить бутыль здоровья (50 монет)";
                 theend.Text = "Конец";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 staticbut.Text = "Statistics";
                 mapbut.Text = "Map";
@@ -175,11 +175,11 @@ namespace JalneRio
             // screen.
             if (Information.magequest2)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Иди в таверну и возьми умную книгу в номере.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = " Go to the tavern and take a clever book in the room .";
                 }
@@ -199,21 +199,21 @@ namespace JalneRio
                 Close();
                 return;
             }
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вам нельзя сюда! Вход только монахам!";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You cant be here! Enter only for monks!";
             }
             if (Information.magequest1)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Туда сейчас не пройти, там весь берег затопило...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "There isnt now go there all flooded shore ...";
                 }
@@ -238,11 +238,11 @@ namespace JalneRio
             // Excludes podstava, because that case already moved to River above.
             if (Information.pohishenie && !Information.monkrobecare && !Information.podstava)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вам нельзя сюда! Вход только монахам!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You cant be here! Enter only for monks!";
                 }
@@ -267,21 +267,21 @@ namespace JalneRio
                 City.KreditLose();
                 Close();
             }
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вам нельзя сюда! Вход только монахам!";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You cant be here! Enter only for monks!";
             }
             if (Information.magequest1)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вход в пещеры закрыт из-за сильного дождя...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "Entrance to the cave is closed due to heavy rain ...";
                 }
@@ -296,11 +296,11 @@ namespace JalneRio
             if (Information.pohishenie && !Information.monkrobecare)
             {
                 Information.Days2();
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вам нельзя сюда! Вход только монахам!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You cant be here! Enter only for monks!";
                 }
@@ -309,22 +309,22 @@ namespace JalneRio
             if (Information.pohishenie && Information.monkrobecare)
             {
                 Information.Days2();
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы зашли в пещеру как монах, но посла не нашли.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = " You went into the cave as a monk, but ambassador isnt here.";
                 }
             }
             if (Information.magebook)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы прочитали книгу и овладели многими знаниями...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You read the book and mastered many skills ...";
                 }
@@ -384,11 +384,11 @@ namespace JalneRio
             // A church visit always calls Days2, even when the storm text is shown; the shaman
             // visit does the same.
             Information.Days2();
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы зашли в церковь и помолились.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You enter in the church and prayed.";
             }
@@ -396,21 +396,21 @@ namespace JalneRio
             // when that quest applies.
             if (Information.magequest1)
             {
-               if (Information.language == 0)
+               if (Information.language == Language.Russian)
                {
                    msg.Text = "Зачем мне туда? Я же атеист!";
                }
-               if (Information.language == 1)
+               if (Information.language == Language.English)
                {
                    msg.Text = "Why should I go there? I an atheist!";
                }
             } if (Information.moneyonhome && onerelikvquest)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы зашли в церковь. К Вам подошел священник и попросил найти реликвию. (Это кольцо с синим камнем, оно очень ценное для нас).";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You went to church. Priest came to you and asked to find the relic. (This ring with blue stone , it is very valuable for us).";
                 }
@@ -420,11 +420,11 @@ namespace JalneRio
             // Gold.Text is not set here; Gold_Paint shows the new total on the next repaint.
             if (Information.moneyonhome && Information.bluering)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Священник прыгал и радосно кричал: YES!YES!YES!. Он заплатил Вам 400 монет за задание.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "The priest jumped and was happy, he screamed: Yes! Yes! Yes! He paid you 400 gold for the job .";
                 }
@@ -443,11 +443,11 @@ namespace JalneRio
 
         private void agreebut_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Священник был очень рад.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "Priest was very happy.";
             }
@@ -473,21 +473,21 @@ namespace JalneRio
                 return;
             }
             Information.Days2();
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы зашли к шаману.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You enter to shaman.";
             }
             if (Information.magequest1)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Шамана нету.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "Shaman isnt here now.";
                 }
@@ -507,24 +507,24 @@ namespace JalneRio
             // one.
             if (Information.gold < 50)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "У Вас не хватает денег.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "Not enough money.";
                 }
             }
             if (Information.gold > 49)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Information.gold -= 50;
                     Gold.Text = "Золото: " + Information.gold;
                     msg.Text = "Вы купили бутыль здоровья.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Information.gold -= 50;
                     Gold.Text = "Gold: " + Information.gold;
@@ -538,11 +538,11 @@ namespace JalneRio
 
         private void Gold_TextChanged(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -554,11 +554,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }

@@ -41,12 +41,12 @@ namespace JalneRio
 
         private void Quests_Load(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.Text = "Задания";
                 label1.Text = "Невыполненные задания:";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.Text = "Quests";
                 label1.Text = "Quests:";
@@ -77,123 +77,123 @@ namespace JalneRio
             this.queststext.BackColor = System.Drawing.Color.Transparent;
             if (Information.warriorqueststart == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Отправиться в город и найти работу.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Go to city and find job.";
                 }
             }
             if (Information.rostavshikquest1 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Принести воды ростовщику.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Bring water to the moneylender.";
                 }
             }
             if (Information.rostavshikquest2 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Забрать деньги у Джона.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Take John money.";
                 }
             }
             if (Information.rostavshikquest3 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Занести деньги к ростовщику";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Insert an money to the lender";
                 }
             }
             if (Information.pohishenie == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Найти посла из королевства Нортенграда.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Find ambassador from Nortgrade kingdom.";
                 }
             }
             if (Information.defendkingquest == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Защитить короля.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Protect king.";
                 }
             }
             if (Information.moneyonhome == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Купить дом.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Buy a house.";
                 }
             }
             if (Information.vorquest == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     // Appends after whatever the earlier checks left, so several of these four
                     // quests can show together.
                     text = text + "  " + "Украсть из фермы товар.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = text + "  " + "Steal of farm goods.";
                 }
             }
             if (Information.torgquest == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = text + "  " + "Через день получу деньги от торговца.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = text + "  " + "A day to get money from the merchant.";
                 }
             }
             if (Information.guardquest1 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = text + "  " + "Охранять замок короля.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = text + "  " + "Defend castle of king.";
                 }
             }
             if (Information.relikvquest == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = text + "  " + "Найти реликвию.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = text + "  " + "Find relic.";
                 }
@@ -202,22 +202,22 @@ namespace JalneRio
             // above.
             if (Information.readytowar == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Подготовиться к войне: закупить оружие, броню.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Prepare for war : buy weapons, armor .";
                 }
             }
             if (Information.war == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Воевать с армией короля. Выжить...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Fight with army of king. Survive...";
                 }
@@ -225,11 +225,11 @@ namespace JalneRio
             // Because of the else, podstava is shown only when killquest is false.
             if (Information.killquest == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Найти и убить вражеского короля.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Find and kill enemy king.";
                 }
@@ -237,11 +237,11 @@ namespace JalneRio
             else
             if (Information.podstava == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Подставить короля и свергнуть его!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Overthrow king!";
                 }
@@ -249,22 +249,22 @@ namespace JalneRio
             // magequest1 and magequest2 still override whatever killquest or podstava set.
             if (Information.magequest1 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Найти злого мага";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Find evil mage";
                 }
             }
             if (Information.magequest2 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text = "Выучить заклинания и выжить...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text = "Learn spells and survive ...";
                 }

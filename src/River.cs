@@ -28,7 +28,7 @@ namespace JalneRio
             Information.location = "River";
             crossbuy.Visible = false;
             // Language 0 is Russian and 1 is English. Any other value keeps the designer's texts.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 staticbut.Text = "Статистика";
                 mapbut.Text = "Карта";
@@ -43,7 +43,7 @@ namespace JalneRio
                 crossbuy.Text = "Купить арбалет (500 монет)";
                 chap2end.Text = "Доставить посла в замок";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 staticbut.Text = "Statistics";
                 mapbut.Text = "Map";
@@ -62,11 +62,11 @@ namespace JalneRio
             // hidden.
             if (Information.pohishenie == false)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Река.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "River.";
                 }
@@ -76,11 +76,11 @@ namespace JalneRio
             // pohishenie message replaces this text, but the buy button stays visible.
             if (Information.podstava == true && Information.partday > 6)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "На берегу стоял торговец этих арбалетов.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "On the shore stood a trader of these crossbows.";
                 }
@@ -90,12 +90,12 @@ namespace JalneRio
             // both flags are set.
             if (Information.pohishenie == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы незаметно прошли с толпой монахов! "
                                 + "Вы увидели как толпа монахов связали посла и хотят его сжечь!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You go to the river with monks. You saw how the crowd of monks"
                                 + " contacted after and want to burn it !";
@@ -117,11 +117,11 @@ namespace JalneRio
                 Random rnd = new Random();
                 Information.worldaction = rnd.Next(2) + 1;
                 DayTime.Image = global::JalneRio.Properties.Resources.Morning;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Утро";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Morning";
                 }
@@ -130,11 +130,11 @@ namespace JalneRio
             if (Information.partday > 2 & Information.partday < 5)
             {
                 DayTime.Image = global::JalneRio.Properties.Resources.Day;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "День";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Day";
                 }
@@ -142,11 +142,11 @@ namespace JalneRio
             if (Information.partday > 4 & Information.partday < 7)
             {
                 DayTime.Image = global::JalneRio.Properties.Resources.Evening;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Вечер";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Evening";
                 }
@@ -154,11 +154,11 @@ namespace JalneRio
             if (Information.partday > 6)
             {
                 DayTime.Image = global::JalneRio.Properties.Resources.Night;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Ночь";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Night";
                 }
@@ -178,11 +178,11 @@ namespace JalneRio
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
             // Золото
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -217,11 +217,11 @@ namespace JalneRio
 
         private void atackbut_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "Вы вырвались из толпы и напали на монахов!";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "You attacked the monks!";
             }
@@ -229,11 +229,11 @@ namespace JalneRio
             // branches never both run.
             if(Information.damage<10)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     Warrior.deadtext = "Вы попытались сопротивляться, но монахи Вас убили.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     Warrior.deadtext = "You try attack, but monks kill you.";
                 }
@@ -246,11 +246,11 @@ namespace JalneRio
             {
                 // Winning the fight is worth 300 score.
                 Information.score += 300;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы вырвались из толпы и напали на монахов! Вы убили их всех и освободили посла!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You attacked the monks! You kill they all and liberated ambassador!";
                 }
@@ -305,11 +305,11 @@ namespace JalneRio
         private void Gold_TextChanged(object sender, EventArgs e)
         {
             // Золото
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -325,12 +325,12 @@ namespace JalneRio
                 Inventar.itemchoose = "crossbow";
                 Information.crossbow++;
                 Inventar.takeItem();
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Я купил арбалет.";
                     Gold.Text = "Золото: " + Information.gold;
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "I bought a crossbow.";
                     Gold.Text = "Gold: " + Information.gold;

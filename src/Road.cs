@@ -23,7 +23,7 @@ namespace JalneRio
         /// </summary>
         private void Road_Load(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 staticbut.Text = "Статистика";
 
@@ -52,7 +52,7 @@ namespace JalneRio
                 talkbut.Text = "Расспросить о после";
             }
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 staticbut.Text = "Statistics";
 
@@ -116,11 +116,11 @@ namespace JalneRio
             {
                 if (Information.fireball == false)
                 {
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         Warrior.deadtext = "Инквизиция поймала Вас...";
                     }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         Warrior.deadtext = "Inquisition catch you ...";
                     }
@@ -134,11 +134,11 @@ namespace JalneRio
 
                 if (Information.fireball == true)
                 {
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         text.Text = "Инквизиция хотела задержать Вас, но вы сжегли их огненным шаром...";
                     }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         text.Text = " Inquisition wanted to hold you, but you fired they with fireball ...";
                     }
@@ -164,11 +164,11 @@ namespace JalneRio
                 Information.worldaction = rand.Next(2) + 1;
 
                 DayTime.Image = JalneRio.Properties.Resources.Morning;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Утро";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Morning";
                 }
@@ -177,11 +177,11 @@ namespace JalneRio
             if (Information.partday > 2 && Information.partday < 5)
             {
                 DayTime.Image = JalneRio.Properties.Resources.Day;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "День";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Day";
                 }
@@ -190,11 +190,11 @@ namespace JalneRio
             if (Information.partday > 4 && Information.partday < 7)
             {
                 DayTime.Image = JalneRio.Properties.Resources.Evening;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Вечер";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Evening";
                 }
@@ -203,11 +203,11 @@ namespace JalneRio
             if (Information.partday > 6)
             {
                 DayTime.Image = JalneRio.Properties.Resources.Night;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     daytext.Text = "Ночь";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     daytext.Text = "Night";
                 }
@@ -255,11 +255,11 @@ namespace JalneRio
                 return;
             }
 
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 text.Text = "Сегодня для меня нету работы на ферме.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 text.Text = "Today I havent work on the farm.";
             }
@@ -269,12 +269,12 @@ namespace JalneRio
 
             if (Information.magequest1 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Испуганый житель убегает от кучки мух...";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "Afraid resident escapes from a handful of flies.";
                 }
@@ -282,12 +282,12 @@ namespace JalneRio
 
             if (Information.magequest1 == true && Information.magequest1check1 == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Вы нашли фиолетовое растение и съели его... О! Буее...";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "You have found a purple plant and ate it ... Oh! Buee ...";
                 }
@@ -299,11 +299,11 @@ namespace JalneRio
             // payment per run.
             if (Information.rostavshikquest3 == true && CardGame.win == false && takegold == false)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Поработал на ферме. Получил 100 монет.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "I work on the farm and earned 100 coins.";
                 }
@@ -317,11 +317,11 @@ namespace JalneRio
             {
                 if (Information.vorquest == true)
                 {
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                     {
                         text.Text = "Вы зашли на ферму, в сарае мешок с товаром."; 
                     }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                     {
                         text.Text = "You went to a farm, in a barn bag with the goods.";
                     }
@@ -352,11 +352,11 @@ namespace JalneRio
             // While magequest1 is set the bridge cannot be crossed and no time passes.
             if (Information.magequest1 == true)
 	    	{
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Мост сломан...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "The bridge is broken...";
                 }
@@ -379,11 +379,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }
@@ -443,11 +443,11 @@ namespace JalneRio
 
         private void talkbut_Click(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 text.Text = "Люди не видели посла.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 text.Text = "Peoples havent seen the ambassador.";
             }
@@ -490,11 +490,11 @@ namespace JalneRio
             // be painted before this check is reliable.
             if (daytext.Text == "Ночь" || daytext.Text == "Night")
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Вы забрали мешок с товаром.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "You took the bag with the goods.";
                 }
@@ -506,11 +506,11 @@ namespace JalneRio
 
             if (daytext.Text != "Ночь" && daytext.Text != "Night")
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     text.Text = "Вы попытались своровать мешок, но Вас заметили и забрали в тюрьму.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     text.Text = "You tried to steal a bag , but you have noticed and taken to jail.";
                 }
@@ -532,11 +532,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_TextChanged(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }

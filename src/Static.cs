@@ -22,7 +22,7 @@ namespace JalneRio
         private void Static_Load(object sender, EventArgs e)
         {
 
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Name.Text = Information.name;
                 Class.Text = "Класc: " + Information.clas;
@@ -50,7 +50,7 @@ namespace JalneRio
                 this.Text = "Статистика";
             }
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Name.Text = Information.name;
                 Class.Text = "Class: " + Information.clas;
@@ -138,7 +138,7 @@ namespace JalneRio
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Name.Text = Information.name;
                 Class.Text = "Класc: " + Information.clas;
@@ -164,7 +164,7 @@ namespace JalneRio
                 this.Text = "Статистика";
             }
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Name.Text = Information.name;
                 Class.Text = "Class: " + Information.clas;

@@ -49,13 +49,13 @@ namespace JalneRio
             // partday buckets: 0–2 morning, 3–4 day, 5–6 evening, 7 and up night; for example 4
             // shows Day and 7 shows Night. Each new morning partday rerolls worldaction to 1 or
             // 2, since Next(2) returns 0 or 1.
-            if (Information.partday < 3) { Random aw = new Random(); Information.worldaction = aw.Next(2) + 1; DayTime.Image = global::JalneRio.Properties.Resources.Morning; if (Information.language == 0) { daytext.Text = "Утро"; } if (Information.language == 1) { daytext.Text = "Morning"; } }
+            if (Information.partday < 3) { Random aw = new Random(); Information.worldaction = aw.Next(2) + 1; DayTime.Image = global::JalneRio.Properties.Resources.Morning; if (Information.language == Language.Russian) { daytext.Text = "Утро"; } if (Information.language == Language.English) { daytext.Text = "Morning"; } }
             if (Information.partday > 2 && Information.partday < 5)
-            { DayTime.Image = global::JalneRio.Properties.Resources.Day; if (Information.language == 0) { daytext.Text = "День"; } if (Information.language == 1) { daytext.Text = "Day"; } }
+            { DayTime.Image = global::JalneRio.Properties.Resources.Day; if (Information.language == Language.Russian) { daytext.Text = "День"; } if (Information.language == Language.English) { daytext.Text = "Day"; } }
             if (Information.partday > 4 && Information.partday < 7)
-            { DayTime.Image = global::JalneRio.Properties.Resources.Evening; if (Information.language == 0) { daytext.Text = "Вечер"; } if (Information.language == 1) { daytext.Text = "Evening"; } }
+            { DayTime.Image = global::JalneRio.Properties.Resources.Evening; if (Information.language == Language.Russian) { daytext.Text = "Вечер"; } if (Information.language == Language.English) { daytext.Text = "Evening"; } }
             if (Information.partday > 6)
-            { DayTime.Image = global::JalneRio.Properties.Resources.Night; if (Information.language == 0) { daytext.Text = "Ночь"; } if (Information.language == 1) { daytext.Text = "Night"; } }
+            { DayTime.Image = global::JalneRio.Properties.Resources.Night; if (Information.language == Language.Russian) { daytext.Text = "Ночь"; } if (Information.language == Language.English) { daytext.Text = "Night"; } }
             // This runs last, so the storm image wins over any time-of-day image, while daytext
             // still names the time of day.
             if (Information.magequest1) { DayTime.Image = global::JalneRio.Properties.Resources.groza; }
@@ -66,8 +66,8 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            if (Information.language == 0) { Gold.Text = "Золото: " + Information.gold; }
-            if (Information.language == 1) { Gold.Text = "Gold: " + Information.gold; }
+            if (Information.language == Language.Russian) { Gold.Text = "Золото: " + Information.gold; }
+            if (Information.language == Language.English) { Gold.Text = "Gold: " + Information.gold; }
         }
 
         private void gotocity_Click(object sender, System.EventArgs e)
@@ -104,7 +104,7 @@ namespace JalneRio
             agreebut.Visible = false;
             lookbut.Visible = false;
             ringtake.Visible = false;
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.staticbut.Text = "Статистика";
                 this.mapbut.Text = "Карта";
@@ -124,7 +124,7 @@ namespace JalneRio
                 this.ochko.Text = "Начать игру";
             }
 
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.staticbut.Text = "Statistics";
                 this.mapbut.Text = "Map";
@@ -146,12 +146,12 @@ namespace JalneRio
 
             if (Information.magequest1)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "В таверне шумно веселяться...";
                     johnbut.Text = "Поговорить с людьми";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.msg.Text = "In the tavern loudly laughing...";
                     this.johnbut.Text = "Talk with peoples";
@@ -161,11 +161,11 @@ namespace JalneRio
 
             if (Information.moneyonhome)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.johnbut.Text = "Поговорить с барменом";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.johnbut.Text = "Talk to the barman";
                 }
@@ -174,11 +174,11 @@ namespace JalneRio
 
             if (Information.pohishenie)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.johnbut.Text = "Расспросить о после";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.johnbut.Text = "Ask about ambassador";
                 }
@@ -189,12 +189,12 @@ namespace JalneRio
             // longer shows it and its msg text replaces the magequest1 one.
             if (Information.markquest)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.msg.Text = "- Здравствуй, Марк!  Король тебя зовет к себе.                             - Привет. Пойдем, но тебе следует остерегаться короля...";
                 }
 
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.msg.Text = "- Hello, Mark! The King is calling you to him.                             - Hello. Okay, lets go, but you must be careful about king...";
                 }
@@ -206,11 +206,11 @@ namespace JalneRio
             // pohishenie labels set above when several flags are on.
             if (Information.rostavshikquest2 && Information.rostavshikquest3 == false)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.johnbut.Text = "Расспросить о Джоне";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.johnbut.Text = "Ask about John";
                 }
@@ -222,11 +222,11 @@ namespace JalneRio
         {
             if (Information.magequest1 && Information.zombievegetable == false)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.msg.Text = "- Если хочешь попасть в город, то ты должен стать идиотом. Иди съешь фиолетовую хрень, которая растет после этого дождя.";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.msg.Text = "If you want to get into the city , then you must be an idiot. Go eat purple crap that grows after this rain.";
                 }
@@ -235,11 +235,11 @@ namespace JalneRio
             }
             if (Information.magequest1 && Information.zombievegetable == true)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.msg.Text = "- Зомби! Вот тебе таракан, хахаха...";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.msg.Text = "- Zombie! Take this cockroach, hahaha...";
                 }
@@ -251,12 +251,12 @@ namespace JalneRio
             // rostavshikquest2 is set, even if the button was shown for another flag.
             if (Information.rostavshikquest2)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.msg.Text = "- А где тут Джон?                - Это я! Что тебе нужно? - Ты должен вернуть свой долг." + "                                      - А попробуй выиграть его!";
                     this.msg2.Text = "Сыграем в 21 очко!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.msg.Text = "- Where is John?                - Thats me!What do you want? - You must back your debt." + "                                      - Lets try won me!";
                     this.msg2.Text = "Lets play in 21 points!";
@@ -266,11 +266,11 @@ namespace JalneRio
 
             if (Information.pohishenie)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     this.msg.Text = "- Нет, мы тут не видели никакого посла!";
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.msg.Text = "- No, we havent seen ambassador!";
                 }
@@ -283,7 +283,7 @@ namespace JalneRio
             {
                 this.msg.Text = "- Здравствуй, Марк! У тебя найдеться работа для меня?" +
                                 "            - Да, есть одна грязная работа, нужно взорвать город. Вот держи желетку.";
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     this.msg.Text = "- Hello, Mark! You will find a job for me ?" +
                                 "                       - Yes, there is a dirty job , you need to blow up the city. Take a waistcoat.";
@@ -342,8 +342,8 @@ namespace JalneRio
         /// </summary>
         private void agreebut_Click(object sender, System.EventArgs e)
         {
-            if (Information.language == 0) { Warrior.deadtext = "На Вас одели динамит. Вы пошли в город, взорвали его и себя взорвали тоже."; }
-            if (Information.language == 1) { Warrior.deadtext = " For you put the dynamite. You went into town and blew it blew."; }
+            if (Information.language == Language.Russian) { Warrior.deadtext = "На Вас одели динамит. Вы пошли в город, взорвали его и себя взорвали тоже."; }
+            if (Information.language == Language.English) { Warrior.deadtext = " For you put the dynamite. You went into town and blew it blew."; }
             Lose lose = new Lose();
             lose.Show();
             this.Close();
@@ -360,12 +360,12 @@ namespace JalneRio
                 Information.Days2();
                 Information.gold -= 20;
                 Information.score += 20;
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     msg.Text = "Вы сняли комнату на день в таверне.";
                     Gold.Text = "Золото: " + Information.gold;
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     msg.Text = "You rent a room in tavern for one day.";
                     Gold.Text = "Gold: " + Information.gold;
@@ -377,8 +377,8 @@ namespace JalneRio
                 // magequest2 holds.
                 if (Information.magequest2)
                 {
-                    if (Information.language == 0) { msg.Text = "Вы нашли в номере интересную книгу, которую забыл маг. Нужно отнести это дяде!"; Information.magebook = true; }
-                    if (Information.language == 1) { msg.Text = " You have found an interesting book in the room , which the magician had forgotten. I need to carry this uncle!"; Information.magebook = true; }
+                    if (Information.language == Language.Russian) { msg.Text = "Вы нашли в номере интересную книгу, которую забыл маг. Нужно отнести это дяде!"; Information.magebook = true; }
+                    if (Information.language == Language.English) { msg.Text = " You have found an interesting book in the room , which the magician had forgotten. I need to carry this uncle!"; Information.magebook = true; }
                 }
             }
         }
@@ -388,11 +388,11 @@ namespace JalneRio
         /// </summary>
         private void lookbut_Click(object sender, System.EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 msg.Text = "В номере Вы увидели кольцо.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 msg.Text = "In the room you saw the ring.";
             }
@@ -416,8 +416,8 @@ namespace JalneRio
         {
             // Assigning the same string again raises no further TextChanged, so this settles after
             // one pass.
-            if (Information.language == 0) { Gold.Text = "Золото: " + Information.gold; }
-            if (Information.language == 1) { Gold.Text = "Gold: " + Information.gold; }
+            if (Information.language == Language.Russian) { Gold.Text = "Золото: " + Information.gold; }
+            if (Information.language == Language.English) { Gold.Text = "Gold: " + Information.gold; }
         }
         protected override void Dispose(bool disposing)
         {

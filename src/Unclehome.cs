@@ -97,11 +97,11 @@ namespace JalneRio
             /// </summary>
             private void Gold_Paint(object sender, PaintEventArgs e)
                 {
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                         {
                             Gold.Text = "Золото: " + Information.gold;
                         }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                         {
                             Gold.Text = "Gold: " + Information.gold;
                         }
@@ -138,12 +138,12 @@ namespace JalneRio
 
                             DayTime.Image = JalneRio.Properties.Resources.Morning;
 
-                            if (Information.language == 0)
+                            if (Information.language == Language.Russian)
                                 {
                                     daytext.Text = "Утро";
                                 }
 
-                            if (Information.language == 1)
+                            if (Information.language == Language.English)
                                 {
                                     daytext.Text = "Morning";
                                 }
@@ -153,11 +153,11 @@ namespace JalneRio
                         {
                             DayTime.Image = JalneRio.Properties.Resources.Day;
 
-                            if (Information.language == 0)
+                            if (Information.language == Language.Russian)
                                 {
                                     daytext.Text = "День";
                                 }
-                            if (Information.language == 1)
+                            if (Information.language == Language.English)
                                 {
                                     daytext.Text = "Day";
                                 }
@@ -165,11 +165,11 @@ namespace JalneRio
                     if (Information.partday > 4 && Information.partday < 7)
                         {
                             DayTime.Image = JalneRio.Properties.Resources.Evening;
-                            if (Information.language == 0)
+                            if (Information.language == Language.Russian)
                                 {
                                     daytext.Text = "Вечер";
                                 }
-                            if (Information.language == 1)
+                            if (Information.language == Language.English)
                                 {
                                     daytext.Text = "Evening";
                                 }
@@ -177,11 +177,11 @@ namespace JalneRio
                     if (Information.partday > 6)
                         {
                             DayTime.Image = JalneRio.Properties.Resources.Night;
-                            if (Information.language == 0)
+                            if (Information.language == Language.Russian)
                                 {
                                     daytext.Text = "Ночь";
                                 }
-                            if (Information.language == 1)
+                            if (Information.language == Language.English)
                                 {
                                     daytext.Text = "Night";
                                 }
@@ -239,12 +239,12 @@ namespace JalneRio
                     closebook.Visible = false;
                     readend.Visible = false;
 
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                         {
                             msg.Text = "Я вышел из библиотеки моего дяди. Я подошел к столу, там лежал клаптик бумаги с заклинанием.";
                             scoretext.Text = "Вы читаете заклинание...";
                         }           
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                         {
                             msg.Text = "I came out of my uncle's library. I went to the table, there lay klaptik paper with a spell.";
                             scoretext.Text = "You cast the spell ...";
@@ -261,11 +261,11 @@ namespace JalneRio
                     msg.Text = "";
                     Form.ActiveForm.BackgroundImage = JalneRio.Properties.Resources.black_tunnel;
 
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                         {
                             scoretext.Text = "Здравствуй, " + Information.name + " , следуй за мной! Мы тебя ждем!";
                         }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                         {
                             scoretext.Text = "Hello," + Information.name + ", follow me! We are waiting for you!";
                         }
@@ -281,11 +281,11 @@ namespace JalneRio
             /// </summary>
             private void yesbut_Click(object sender, EventArgs e)
                 {
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                         {
                             Warrior.deadtext = "Вы вошли в мир мертвых.";
                         }           
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                         {
                             Warrior.deadtext = "You have entered the world of the dead.";
                         }
@@ -302,12 +302,12 @@ namespace JalneRio
             /// </summary>
             private void nobut_Click(object sender, EventArgs e)
                 {
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                         {
                             msg.Text = "- " + Information.name + ", больше не читай ничего! Это заклинание отправляет в мир мертвых и может убить тебя.";
                             scoretext.Text = "";
                         }          
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                         {
                             msg.Text = "-" + Information.name + ", do not read anything! This spell sends into the world of the dead, and can kill you.";
                             scoretext.Text = "";
@@ -336,11 +336,11 @@ namespace JalneRio
             /// </summary>
             private void teachme_Click(object sender, EventArgs e)
                 {
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                         {
                             msg.Text = "- Ты ещё не готов к этому...";
                         }
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                         {
                             msg.Text = "- You're not ready for this ...";
                         }
@@ -356,7 +356,7 @@ namespace JalneRio
                 {
                     Information.location = "MageStart";
                     SaveScript.Save();
-                    if (Information.language == 0)
+                    if (Information.language == Language.Russian)
                         {
                             staticbut.Text = "Статистика";
                             mapbut.Text = "Карта";
@@ -391,7 +391,7 @@ namespace JalneRio
 
                         }
 
-                    if (Information.language == 1)
+                    if (Information.language == Language.English)
                         {
                             staticbut.Text = "Statistics";
                             mapbut.Text = "Map";

@@ -280,7 +280,7 @@ namespace JalneRio
 		private void Village_Load(object sender, System.EventArgs e)
 		{
 			//ЗАГРУЗКА ЯЗЫКА
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				// Language 0 is Russian and 1 is English. Any other value keeps the designer's
 				// Russian texts.
@@ -298,7 +298,7 @@ namespace JalneRio
 				msg.Text = "Моя любимая деревня...";
 				butwater.Text = "Набрать воду в колодце";
 			}
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				staticbut.Text="Statistics";
 				mapbut.Text="Map";
@@ -332,25 +332,25 @@ namespace JalneRio
 			}
 			//КОНЕЦ
 			//ВТОРОЙ КВЕСТ
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				// Rebuilt after the language block, so an active John quest replaces the plain
 				// talk label.
 				talkwithpeople.Text = (Information.rostavshikquest2 == true ? "Расспросить о Джоне" : "Поговорить с жителями");
 			}
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				talkwithpeople.Text = (Information.rostavshikquest2 == true ? "Talk about John" : "Talk with peoples");
 			}
 			//КОНЕЦ
 			//ВТОРОЙ КВЕСТ
-			if(Information.language == 0)
+			if(Information.language == Language.Russian)
 			{
 				// Shows the corpse action instead of entering the house while the witch quest is
 				// active.
 				gotohome.Text = (Information.magequest2 == true ? "Осмотреть труп" : "Зайти в дом");
 			}
-			if(Information.language == 1)
+			if(Information.language == Language.English)
 			{
 				gotohome.Text = (Information.magequest2 == true ? "Inspect corpse" : "Enter the house");
 			}
@@ -359,11 +359,11 @@ namespace JalneRio
 			{
 				// Relies on location still holding the previous screen's value, so this check must
 				// stay before location is overwritten below.
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Вам исполнилось 18 лет. Отец подарил Вам меч.";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "You are 18 years old. Father gave you the sword.";
 				}
@@ -375,11 +375,11 @@ namespace JalneRio
 			{
 				// Placed after the start message, so the burned-witch message wins when both
 				// apply.
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "В деревне спалили ведьму. Запах в деревне ужасный...";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = " The village witch burned . The smell horrible in the village ...";
 				}
@@ -411,11 +411,11 @@ namespace JalneRio
 				// picks the day's rumour from this value.
 				Information.worldaction = ran.Next(2) + 1;
 				DayTime.Image = Resources.Morning;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					daytext.Text = "Утро";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					daytext.Text = "Morning";
 				}
@@ -423,11 +423,11 @@ namespace JalneRio
 			if (Information.partday > 2 & Information.partday < 5)
 			{
 				DayTime.Image = Resources.Day;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					daytext.Text = "День";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					daytext.Text = "Day";
 				}
@@ -435,11 +435,11 @@ namespace JalneRio
 			if (Information.partday > 4 & Information.partday < 7)
 			{
 				DayTime.Image = Resources.Evening;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					daytext.Text = "Вечер";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					daytext.Text = "Evening";
 				}
@@ -447,11 +447,11 @@ namespace JalneRio
 			if (Information.partday > 6)
 			{
 				DayTime.Image = Resources.Night;
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					daytext.Text = "Ночь";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					daytext.Text = "Night";
 				}
@@ -488,12 +488,12 @@ namespace JalneRio
 				{
 					Information.gold += 200;
 					takegold = true;
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 					{
 						Gold.Text = "Золото: " + Information.gold;
 						msg.Text = "Мне нужны деньги! Получено 200 монет.";
 					}
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 					{
 						Gold.Text = "Gold: " + Information.gold;
 						msg.Text = "I need money ! Get 200 gold.";
@@ -505,11 +505,11 @@ namespace JalneRio
 			{
 				// Without the invitation, entering the house still advances time through Days2.
 				Information.Days2();
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Что ты хочешь?";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "What do you want?";
 				}
@@ -517,11 +517,11 @@ namespace JalneRio
 			//ПОДСТАВА(ВАРИАНТ Б) И ВАРИАНТ Б(ИЗВИНИТЬСЯ)
 			if (Information.magequest1 == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "-Проваливай отсюда!";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "-Go out of here!";
 				}
@@ -548,11 +548,11 @@ namespace JalneRio
 				// wrote.
 				if (daytext.Text != "Ночь" && daytext.Text != "Night")
 				{
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 					{
 						Warrior.deadtext = "Люди схватили Вас и сжегли...";
 					}
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 					{
 						Warrior.deadtext = "Peoples burned you...";
 					}
@@ -563,11 +563,11 @@ namespace JalneRio
 				//ВАРИАНТ Б(ЗАБРАТЬ РЕДКИЙ ПРЕДМЕТ)
 				if (daytext.Text == "Ночь" || daytext.Text == "Night")
 				{
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 					{
 						msg.Text = "Вы осмотрели труп ведьмы и нашли кольцо...";
 					}
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 					{
 						msg.Text = "You looked around and found the corpse of a witch ring...";
 					}
@@ -614,11 +614,11 @@ namespace JalneRio
 		#region НАБРАТЬ ВОДУ В КОЛОДЦЕ
 		private void butwater_Click(object sender, System.EventArgs e)
 		{
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				msg.Text = "Вы набрали воду в колодце.";
 			}
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				msg.Text = "Now you have water.";
 			}
@@ -632,13 +632,13 @@ namespace JalneRio
 		#region ПЕРЕГРУЗКА ЗОЛОТА
 		private void Gold_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				// Repainting rewrites the gold text too, so gold changed by other screens shows
 				// once this label is painted again.
 				Gold.Text = "Золото: " + Information.gold;
 			}
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				Gold.Text = "Gold: " + Information.gold;
 			}
@@ -734,11 +734,11 @@ namespace JalneRio
 			//ПОХИЩЕНИЕ ПОСЛА
 			if (Information.pohishenie == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Люди говорят, что видели как посол пошел в лес.";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "Peoples told, that they saw ambassador go to forest.";
 				}
@@ -747,11 +747,11 @@ namespace JalneRio
 			//ВТОРОЙ КВЕСТ
 			if (Information.rostavshikquest2 == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Был в поселке Джон, но он уже погиб.";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "John was living in village and died last year...";
 				}
@@ -766,11 +766,11 @@ namespace JalneRio
 					// Rumours appear only when neither the ambassador nor the John quest is
 					// active. A worldaction other than 1 or 2 shows no message and does not call
 					// Days2.
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 					{
 						msg.Text = "Люди говорят, что сегодня все спокойно в лесу.";
 					}
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 					{
 						msg.Text = "Peoples told, that today forest is free.";
 					}
@@ -778,11 +778,11 @@ namespace JalneRio
 				}
 				if (Information.worldaction == 2)
 				{
-					if (Information.language == 0)
+					if (Information.language == Language.Russian)
 					{
 						msg.Text = "Люди говорят, что в лесу бандиты. Не заходите в лес!";
 					}
-					if (Information.language == 1)
+					if (Information.language == Language.English)
 					{
 						msg.Text = "Peoples told, that today bandits in forest.";
 					}
@@ -795,22 +795,22 @@ namespace JalneRio
 			if (Information.magequest1 == true)
 			{
 				// Checked after the rumours, so the zombie and witch messages overwrite them.
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "Люди напуганы и говорят, что в городе зомби...";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "Peoples scared about zombie in the city.";
 				}
 			}
 			if (Information.magequest2 == true)
 			{
-				if (Information.language == 0)
+				if (Information.language == Language.Russian)
 				{
 					msg.Text = "- Ты знаешь эту ведьму?!";
 				}
-				if (Information.language == 1)
+				if (Information.language == Language.English)
 				{
 					msg.Text = "- Do you know this witch ?!";
 				}
@@ -821,13 +821,13 @@ namespace JalneRio
 		#region ПЕРЕГРУЗКА ЗОЛОТА
 		private void Gold_TextChanged(object sender, System.EventArgs e)
 		{
-			if(Information.language == 0)
+			if(Information.language == Language.Russian)
 			{
 				// Any text set on the label is replaced with the current gold total in the current
 				// language.
 				Gold.Text ="Золото: "+Information.gold;
 			}
-			if(Information.language == 1)
+			if(Information.language == Language.English)
 			{
 				Gold.Text="Gold: "+Information.gold;
 			}		

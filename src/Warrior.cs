@@ -44,7 +44,7 @@ namespace JalneRio
             SaveScript.Save();
             // 0 is Russian and 1 is English. Any other value leaves the designer texts, which are
             // Russian.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = " Карта";
@@ -62,7 +62,7 @@ namespace JalneRio
                 trainend.Text = "Закончить начальный этап ";
                 daylabel.Text = "День";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = " Map";
@@ -164,13 +164,13 @@ namespace JalneRio
                 Choose2.Visible = false;
                 trainend.Visible = true;
                 // Appended rather than replaced, so the raid question stays above the result.
-                if (Information.language == 0) { msg2.Text += "Вы успешно оглушили бандита молотком..."; }
-                if (Information.language == 1) { msg2.Text += "You have successfully stunned bandit..."; }
+                if (Information.language == Language.Russian) { msg2.Text += "Вы успешно оглушили бандита молотком..."; }
+                if (Information.language == Language.English) { msg2.Text += "You have successfully stunned bandit..."; }
             }
             if (Information.power < 2)
             {
-                if (Information.language == 0) { deadtext = "У вас не хватает силы поднять этот молоток. Бандит убил вас..."; }
-                if (Information.language == 1) { deadtext = "Not enough power to pick up hammer. Bandit kill you..."; }
+                if (Information.language == Language.Russian) { deadtext = "У вас не хватает силы поднять этот молоток. Бандит убил вас..."; }
+                if (Information.language == Language.English) { deadtext = "Not enough power to pick up hammer. Bandit kill you..."; }
                 new Lose().Show();
                 this.Close();
             }
@@ -187,19 +187,19 @@ namespace JalneRio
                 Choose1.Visible = false;
                 Choose2.Visible = false;
                 trainend.Visible = true;
-                if (Information.language == 0) { msg2.Text += "Вы спрятались и бандит вас не увидел, но убил мать."; }
-                if (Information.language == 1) { msg2.Text += "You hide and bandit cant see you, but he killed your mother."; }
+                if (Information.language == Language.Russian) { msg2.Text += "Вы спрятались и бандит вас не увидел, но убил мать."; }
+                if (Information.language == Language.English) { msg2.Text += "You hide and bandit cant see you, but he killed your mother."; }
 
             }
             if (Information.intelekt < 1)
             {
-                if (Information.language == 0)
+                if (Information.language == Language.Russian)
                 {
                     deadtext = "Вы плохо спрятались, бандит вас нашел и убил.";
                     new Lose().Show();
                     this.Close();
                 }
-                if (Information.language == 1)
+                if (Information.language == Language.English)
                 {
                     deadtext = "Bandit find you and kill you...";
                     new Lose().Show();

@@ -76,7 +76,7 @@ namespace JalneRio
         {
             // Only language values 0 and 1 are handled. Any other value leaves the Russian
             // designer captions in place.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = "Карта";
@@ -92,7 +92,7 @@ namespace JalneRio
                 button1.Text = "Начать поиски";
                 daylabel.Text = "Утро";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = "Map";
@@ -127,11 +127,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 Gold.Text = "Gold: " + Information.gold;
             }

@@ -97,11 +97,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            if(Information.language==0)
+            if(Information.language==Language.Russian)
             { 
                 Gold.Text="Золото: "+Information.gold;
             }
-            if(Information.language==1)
+            if(Information.language==Language.English)
             {
                 Gold.Text = "Gold: "+Information.gold;
             }
@@ -110,7 +110,7 @@ namespace JalneRio
         private void WarriorPart3_Load(object sender, System.EventArgs e)
         {
             // For any language value other than 0 or 1, the designer's Russian texts stay.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = "Карта";
@@ -127,7 +127,7 @@ namespace JalneRio
                 this.chap3start.Text = "Начать";
                 this.daylabel.Text = "Утро";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = "Map";

@@ -57,11 +57,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.Gold.Text = "Gold: " + Information.gold;
             }
@@ -226,7 +226,7 @@ namespace JalneRio
         {
             // Only language 0 (Russian) and 1 (English) are handled. Any other value keeps the
             // Russian texts set in InitializeComponent.
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.static1.Text = "Статистика";
                 this.Map.Text = "Карта";
@@ -242,7 +242,7 @@ namespace JalneRio
                 this.daylabel.Text = "Утро";
                 this.msg.Text = "              Я защитил нашего короля. В нашем королевстве всё было нормально. Я был рад, что жизнь у нас была счастливая и мирная. Но в один день всё изменилось. Банда Рамиро напала на наш поселок. Они спалили несколько домов и мой тоже. Банда Рамиро из холодного королевства наших старых врагов. Скоро начнеться война.... А сейчас я должен найти деньги и купить новый дом.";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.static1.Text = "Statistics";
                 this.Map.Text = "Map";

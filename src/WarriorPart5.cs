@@ -79,11 +79,11 @@ namespace JalneRio
 		private void Gold_Paint(object sender, PaintEventArgs e)
 		{
 			// Only languages 0 and 1 are handled; any other value leaves the text as it was.
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				Gold.Text = "Золото: " + Information.gold;
 			}
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				Gold.Text = "Gold: " + Information.gold;
 			}
@@ -91,7 +91,7 @@ namespace JalneRio
 
 		private void WarriorPart5_Load(object sender, EventArgs e)
 		{
-			if (Information.language == 0)
+			if (Information.language == Language.Russian)
 			{
 				static1.Text = "Статистика";
 				Map.Text = "Карта";
@@ -105,7 +105,7 @@ namespace JalneRio
 				daylabel.Text = "Утро";
 				msg.Text = "              Я купил себе дом. Банда Рамиро устраивала диверсии на наш поселок. А Северное королевство нападает на наше. Наш король решил покончить с этим и атаковать врага! Начинаеться война... Мне нужно подготовиться к войне, купить все необходимое и пойти защищать наше королевство!";
 			}
-			if (Information.language == 1)
+			if (Information.language == Language.English)
 			{
 				static1.Text = "Statistics";
 				Map.Text = "Map";

@@ -276,9 +276,9 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            if (JalneRio.Information.language == 0)
+            if (JalneRio.Information.language == Language.Russian)
             { Gold.Text = "Золото: " + JalneRio.Information.gold; }
-            if (JalneRio.Information.language == 1)
+            if (JalneRio.Information.language == Language.English)
             { Gold.Text = "Gold: " + JalneRio.Information.gold; }
         }
 
@@ -294,7 +294,7 @@ namespace JalneRio
         {
             // Only the values 0 and 1 are handled. Any other value leaves the Russian designer
             // text in place, with the gold label showing no amount.
-            if (JalneRio.Information.language == 0)
+            if (JalneRio.Information.language == Language.Russian)
             {
                 static1.Text = "Статистика";
                 Map.Text = "Карта";
@@ -308,7 +308,7 @@ namespace JalneRio
                 daylabel.Text = "Утро";
                 label1.Text = "              Вы в банде Стива. Вас трое. Стив хочет убить короля вражеского королевства.  Вокруг война, нам нужно осторожно и незаметно пройти к вражескому лагерю, где перебывает их король. Стив и Том попробуют отвлечь охранников, а я должен буду пройти к королю. Самое главное, что мне нужно подальше держаться от поля битвы...";
             }
-            if (JalneRio.Information.language == 1)
+            if (JalneRio.Information.language == Language.English)
             {
                 static1.Text = "Statistics";
                 Map.Text = "Map";

@@ -57,11 +57,11 @@ namespace JalneRio
         /// </summary>
         private void Gold_Paint(object sender, PaintEventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.Gold.Text = "Золото: " + Information.gold;
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.Gold.Text = "Gold: " + Information.gold;
             }
@@ -229,7 +229,7 @@ namespace JalneRio
         /// </summary>
         private void WarriorPart7_Load(object sender, EventArgs e)
         {
-            if (Information.language == 0)
+            if (Information.language == Language.Russian)
             {
                 this.static1.Text = "Статистика";
                 this.Map.Text = "Карта";
@@ -243,7 +243,7 @@ namespace JalneRio
                 this.daylabel.Text = "Утро";
                 this.label1.Text = "              Мы выиграли битву. Теперь король меня назначил его главным охранником. Но самое удивительное, что гнусный король плохо платит своим охранникам. Он загребает все деньги себе. Я думаю, что пора его свергнуть! Вот только мне нужно каждые три дня заходить к нему, чтобы он не уволил меня...";
             }
-            if (Information.language == 1)
+            if (Information.language == Language.English)
             {
                 this.static1.Text = "Statistics";
                 this.Map.Text = "Map";

@@ -26,10 +26,10 @@ namespace JalneRio
             // evening, above 6 is night.
             if (Information.partday < 3)
             {
-                Random p = new Random();
+                Random rnd = new Random();
                 // Next(2) + 1 gives 1 or 2. It is drawn again each time the picture shows a new
                 // morning partday, not once per morning.
-                Information.worldaction = p.Next(2) + 1;
+                Information.worldaction = rnd.Next(2) + 1;
                 DayTime.Image = JalneRio.Properties.Resources.Morning;
                 if (Information.language == Language.Russian)
                 {
@@ -104,8 +104,8 @@ namespace JalneRio
             {
                 // Time advances before the next screen is created.
                 Information.Days();
-                Road rg = new Road();
-                rg.Show();
+                Road road = new Road();
+                road.Show();
                 Close();
             }
         }
@@ -177,8 +177,8 @@ namespace JalneRio
             else
             {
                 Information.Days();
-                City h = new City();
-                h.Show();
+                City city = new City();
+                city.Show();
                 Close();
             }
         }

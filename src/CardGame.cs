@@ -143,9 +143,9 @@ namespace JalneRio
 			// After Stop, further draws are ignored.
 			if (!gameend)
 			{
-				Random range = new Random();
+				Random rnd = new Random();
 				  // The upper bound is exclusive, so each card is worth 1 to 11.
-				  int newCardPoint = range.Next(1, 12);
+				  int newCardPoint = rnd.Next(1, 12);
 				  myscore += newCardPoint;
 				if(Information.language == Language.Russian)
 				{
@@ -159,7 +159,7 @@ namespace JalneRio
 				  // 26.
 				  if (emscore < 16)
 				  {
-					  int newCardPoint2 = range.Next(1, 12);
+					  int newCardPoint2 = rnd.Next(1, 12);
 					  emscore += newCardPoint2;
 				  }
 			}

@@ -856,8 +856,8 @@ namespace JalneRio
                 if (Information.language == Language.English)
                     Warrior.deadtext = "King fired me and kill.";
                 Information.podstavaque = 0;
-                Lose vw = new Lose();
-                vw.Show();
+                Lose lose = new Lose();
+                lose.Show();
             }
         }
 
@@ -881,8 +881,8 @@ namespace JalneRio
                 Warrior.deadtext = "Вы развернулись от мага и он убил Вас...";
             if (Information.language == Language.English)
                 Warrior.deadtext = "You turned off the mage and he killed you ...";
-            Lose vw = new Lose();
-            vw.Show();
+            Lose lose = new Lose();
+            lose.Show();
             Close();
         }        
 

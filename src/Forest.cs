@@ -29,8 +29,7 @@ namespace JalneRio
                 // Load runs before this control's first paint, so Forest_Load sees the value set
                 // before the form opened, not this roll.
                 Random rnd = new Random();
-                int rand = rnd.Next(2);
-                Information.worldaction = rand+1;
+                Information.worldaction = rnd.Next(2) + 1;
                 DayTime.Image = JalneRio.Properties.Resources.Morning;
                 if (Information.language == Language.Russian)
                 {

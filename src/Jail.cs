@@ -53,8 +53,8 @@ namespace JalneRio
         {
             // The sentence length is added to age. With secondlimit 5, age grows by 5 years.
             Information.age += secondlimit;
-            City newmsg = new City();
-            newmsg.Show();
+            City city = new City();
+            city.Show();
             this.Close();
         }
 
@@ -116,10 +116,10 @@ namespace JalneRio
             // partday bands: below 3 is morning, 3-4 day, 5-6 evening, 7 and above night.
             if (Information.partday < 3)
             {
-                Random Temp = new Random();
+                Random rnd = new Random();
                 // Next(2) gives 0 or 1, so worldaction is 1 or 2. It is rerolled only on morning
                 // ticks.
-                Information.worldaction = Temp.Next(2) + 1;
+                Information.worldaction = rnd.Next(2) + 1;
                 DayTime.Image = Properties.Resources.Morning;
                 if (Information.language == Language.Russian) { daytext.Text = "Утро"; }
                 if (Information.language == Language.English) { daytext.Text = "Morning"; }

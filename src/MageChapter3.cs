@@ -34,9 +34,9 @@ namespace JalneRio
 
             audio1.Play();
             // ShowDialog blocks this form until the map window is closed.
-            MapWin stats = new MapWin();
-            stats.ShowDialog();
-           stats.PointToScreen(new Point(230, 210));
+            MapWin map = new MapWin();
+            map.ShowDialog();
+           map.PointToScreen(new Point(230, 210));
         }
 
         private void Invent_Click(object sender, EventArgs e)

@@ -99,8 +99,8 @@ namespace JalneRio
                 return;
             }
             Information.Days();
-            Road i = new Road();
-            i.Show();
+            Road road = new Road();
+            road.Show();
             this.Close();
         }
 
@@ -230,8 +230,8 @@ namespace JalneRio
                 // Days() is called only when the player actually reaches the river, so a refusal
                 // costs no time.
                 Information.Days();
-                River j = new River();
-                j.Show();
+                River river = new River();
+                river.Show();
                 this.Close();
                 return;
             }
@@ -250,8 +250,8 @@ namespace JalneRio
             if (Information.pohishenie && Information.monkrobecare)
             {
                 Information.Days();
-                River j = new River();
-                j.Show();
+                River river = new River();
+                river.Show();
                 this.Close();
             }
         }

@@ -223,9 +223,9 @@ namespace JalneRio
 
         private void quests_Click(object sender, EventArgs e)
         {
-            Quests m = new Quests();
+            Quests quest = new Quests();
 
-            m.Show();
+            quest.Show();
         }
 
         private void text_Click(object sender, EventArgs e)

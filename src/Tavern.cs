@@ -49,7 +49,7 @@ namespace JalneRio
             // partday buckets: 0–2 morning, 3–4 day, 5–6 evening, 7 and up night; for example 4
             // shows Day and 7 shows Night. Each new morning partday rerolls worldaction to 1 or
             // 2, since Next(2) returns 0 or 1.
-            if (Information.partday < 3) { Random aw = new Random(); Information.worldaction = aw.Next(2) + 1; DayTime.Image = global::JalneRio.Properties.Resources.Morning; if (Information.language == Language.Russian) { daytext.Text = "Утро"; } if (Information.language == Language.English) { daytext.Text = "Morning"; } }
+            if (Information.partday < 3) { Random rnd = new Random(); Information.worldaction = rnd.Next(2) + 1; DayTime.Image = global::JalneRio.Properties.Resources.Morning; if (Information.language == Language.Russian) { daytext.Text = "Утро"; } if (Information.language == Language.English) { daytext.Text = "Morning"; } }
             if (Information.partday > 2 && Information.partday < 5)
             { DayTime.Image = global::JalneRio.Properties.Resources.Day; if (Information.language == Language.Russian) { daytext.Text = "День"; } if (Information.language == Language.English) { daytext.Text = "Day"; } }
             if (Information.partday > 4 && Information.partday < 7)

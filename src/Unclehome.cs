@@ -133,8 +133,8 @@ namespace JalneRio
                             // A fresh Random is created for each new partday, so while it is morning
                             // Information.worldaction is rerolled to 1 or 2 each time this picture
                             // shows a new partday, not once per morning.
-                            Random random02 = new Random();
-                            Information.worldaction = random02.Next(2) + 1;
+                            Random rnd = new Random();
+                            Information.worldaction = rnd.Next(2) + 1;
 
                             DayTime.Image = JalneRio.Properties.Resources.Morning;
 

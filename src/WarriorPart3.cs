@@ -73,8 +73,8 @@ namespace JalneRio
 
         private void quests_Click(object sender, System.EventArgs e)
         {
-            Quests sh = new Quests();
-            sh.Show();
+            Quests quest = new Quests();
+            quest.Show();
         
         }
 
